@@ -288,6 +288,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
 
 		public partial class POOrderEntryDeliPlan : IdView
 		{
+#if REPEATED_MEMBERS // these members stand in POOrder.POOrderEntryDeliPlan.cs, which is built; the constructors and conversion below are built
 			/// <summary>
 			/// Typed view over one delivery plan row. Each planned, committed and remaining
 			/// quantity has a Base-prefixed twin, and the row carries two unit links, PlanUnitID
@@ -562,6 +563,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
 					POOrder.POOrderEntryDeliPlan.SeqProperty.SetValue(base.DataEntity, value);
 				}
 			}
+#endif
 
 			public POOrderEntryDeliPlan(DynamicObject obj) : base(obj)
 			{

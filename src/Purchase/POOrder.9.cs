@@ -28,6 +28,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
         #region 
         public partial class POOrderClause: Kingdee.BOS.Core.Util.IdView
         {
+#if REPEATED_MEMBERS // these members stand in POOrder.8.cs, which is built; the static constructor below is built
             #region
 
             /// <summary>
@@ -101,6 +102,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
                 set { this.SetValue(SeqProperty, "FSeq", this.DataEntity, value); }
             }
             #endregion
+#endif
             #region
             #region ctor
             #region static

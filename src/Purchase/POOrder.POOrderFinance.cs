@@ -58,6 +58,9 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
 			} 
 			#endregion
 			
+			// The type of the finance rows, which POOrder builds as POOrderFinanceType.
+			private static DynamicObjectType BillEntryType { get { return POOrder.POOrderFinanceType; } }
+
 			#region 调用面
 			
 			/// <summary>

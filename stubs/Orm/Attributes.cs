@@ -5,12 +5,17 @@ using System.Data;
 
 namespace Kingdee.BOS.Orm.DataEntity
 {
-    public class DataEntityTypeAttribute : Attribute
+    /// <summary>A mapping attribute that names a table or a column.</summary>
+    public abstract class MetadataAttributeBase : Attribute
     {
         public string Alias { get; set; }
     }
 
-    public class SimplePropertyAttribute : Attribute
+    public class DataEntityTypeAttribute : MetadataAttributeBase
+    {
+    }
+
+    public class SimplePropertyAttribute : MetadataAttributeBase
     {
         public SimplePropertyAttribute() { }
 
@@ -21,14 +26,12 @@ namespace Kingdee.BOS.Orm.DataEntity
 
         public bool IsPrimaryKey { get; private set; }
 
-        public string Alias { get; set; }
-
         public DbType DbType { get; set; }
 
         public string TableGroup { get; set; }
     }
 
-    public class DbIgnoreAttribute : Attribute
+    public class DbIgnoreAttribute : MetadataAttributeBase
     {
     }
 }
