@@ -24,6 +24,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
     /// </summary>
     public partial class PurchaseReturn : IdView
     {
+#if REPEATED_MEMBERS // these types and descriptors stand in PurchaseReturn.3.cs, whose static constructor registers them
         #region Const Values.
         //表单实体
         protected static readonly DynamicObjectType PurchaseReturnType;
@@ -149,8 +150,10 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
         //仓管员
         protected static readonly DynamicObjectType V_BD_WAREHOUSEWORKERSType;
         #endregion
+#endif
 
         #region Proeprties.
+#if REPEATED_MEMBERS
         /// <summary>
         /// 送货地址
         /// </summary>
@@ -312,6 +315,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
         /// 退料单明细
         /// </summary>
         public static readonly DynamicProperty PUR_MRBENTRYListProperty = RegisterProperty("PUR_MRBENTRYList", typeof(DynamicObjectCollection), PurchaseReturnType);
+#endif
         /// <summary>
         /// Cached view over the line-item rows; it is null until PUR_MRBENTRYList is first read.
         /// Once set, it is returned on every later read of the same instance, so it keeps wrapping
@@ -320,10 +324,12 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
         /// </summary>
         DynamicObjectViewCollection<PUR_MRBENTRY> _PUR_MRBENTRYList;
 
+#if REPEATED_MEMBERS
         /// <summary>
         /// 退料单财务信息
         /// </summary>
         public static readonly DynamicProperty PUR_MRBFINListProperty = RegisterProperty("PUR_MRBFINList", typeof(DynamicObjectCollection), PurchaseReturnType);
+#endif
         /// <summary>
         /// Same lazy cache as the line-item field, but for the financial-detail rows behind
         /// PUR_MRBFINList. It fills independently, so reading one list never builds the other's
@@ -331,6 +337,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
         /// </summary>
         DynamicObjectViewCollection<PUR_MRBFIN> _PUR_MRBFINList;
 
+#if REPEATED_MEMBERS
         /// <summary>
         /// 采购部门
         /// </summary>
@@ -411,6 +418,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
         /// TAKEDELIVERYNO
         /// </summary>
         public static readonly DynamicProperty TAKEDELIVERYNOProperty = RegisterProperty("TAKEDELIVERYNO", typeof(string), PurchaseReturnType);
+#endif
         #endregion
 
         #region ctor
