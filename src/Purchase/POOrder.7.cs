@@ -123,7 +123,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
                 {
                     // Returns whatever organisation object the entity holds under UseOrgId, or
                     // null if none is set. Read UseOrgId_Id when only the key is needed.
-                    return (ORG_Organizations)UseOrgIdProperty.GetValue(this.DataEntity);
+                    return (ORG_Organizations)(DynamicObject)UseOrgIdProperty.GetValue(this.DataEntity);
                 }
             }
             public Int64 UseOrgId_Id
@@ -181,7 +181,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
                 get
                 {
                     // Returns null when no auxiliary-property object is attached to the row.
-                    return (BD_AuxPty_Select)AuxPropertyIdProperty.GetValue(this.DataEntity);
+                    return (BD_AuxPty_Select)(DynamicObject)AuxPropertyIdProperty.GetValue(this.DataEntity);
                 }
             }
             public Int64 AuxPropertyId_Id
@@ -258,7 +258,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             {
                 get
                 {
-                    return (BD_UNIT)BaseUnitIdProperty.GetValue(this.DataEntity);
+                    return (BD_UNIT)(DynamicObject)BaseUnitIdProperty.GetValue(this.DataEntity);
                 }
             }
             public Int64 BaseUnitId_Id
@@ -273,7 +273,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             {
                 get
                 {
-                    return (BD_MATERIALCATEGORY)CategoryIDProperty.GetValue(this.DataEntity);
+                    return (BD_MATERIALCATEGORY)(DynamicObject)CategoryIDProperty.GetValue(this.DataEntity);
                 }
             }
             public Int64 CategoryID_Id
@@ -303,7 +303,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
                 get
                 {
                     // Returns null when the entity has no tax type object attached.
-                    return (BOS_ASSISTANTDATA_SELECT)TaxTypeProperty.GetValue(this.DataEntity);
+                    return (BOS_ASSISTANTDATA_SELECT)(DynamicObject)TaxTypeProperty.GetValue(this.DataEntity);
                 }
             }
             public string TaxType_Id
@@ -343,7 +343,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             {
                 get
                 {
-                    return (BD_InvPty)InvPtyIdProperty.GetValue(this.DataEntity);
+                    return (BD_InvPty)(DynamicObject)InvPtyIdProperty.GetValue(this.DataEntity);
                 }
             }
             public Int64 InvPtyId_Id
@@ -450,7 +450,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             {
                 get
                 {
-                    return (BD_Expense)ChargeIDProperty.GetValue(this.DataEntity);
+                    return (BD_Expense)(DynamicObject)ChargeIDProperty.GetValue(this.DataEntity);
                 }
             }
             public Int64 ChargeID_Id
@@ -481,7 +481,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
                 {
                     // Returns the price unit object the entity holds, or null if none is attached.
                     // PurchasePriceUnitId_Id gives its key.
-                    return (BD_UNIT)PurchasePriceUnitIdProperty.GetValue(this.DataEntity);
+                    return (BD_UNIT)(DynamicObject)PurchasePriceUnitIdProperty.GetValue(this.DataEntity);
                 }
             }
             public Int64 PurchasePriceUnitId_Id
@@ -498,7 +498,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
                 {
                     // Returns the purchase unit object, or null. Its key comes from
                     // PurchaseUnitID_Id, which is distinct from the price unit key above.
-                    return (BD_UNIT)PurchaseUnitIDProperty.GetValue(this.DataEntity);
+                    return (BD_UNIT)(DynamicObject)PurchaseUnitIDProperty.GetValue(this.DataEntity);
                 }
             }
             public Int64 PurchaseUnitID_Id

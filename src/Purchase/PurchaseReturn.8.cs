@@ -40,7 +40,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
 					// Returns the linked unit record through the complex property. Its numeric key
 					// is read on its own through BaseUnitId_Id, so a caller needing only the key
 					// can skip the record.
-					return (PurchaseReturn.BD_UNIT)BaseUnitIdProperty.GetValue(this.DataEntity);
+					return (PurchaseReturn.BD_UNIT)(Kingdee.BOS.Orm.DataEntity.DynamicObject)BaseUnitIdProperty.GetValue(this.DataEntity);
 				}
 			}
 
@@ -66,7 +66,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
 				{
 					// Returns the linked category record. It is paired with CategoryID_Id in the
 					// same way as the unit reference above.
-					return (PurchaseReturn.BD_MATERIALCATEGORY)CategoryIDProperty.GetValue(this.DataEntity);
+					return (PurchaseReturn.BD_MATERIALCATEGORY)(Kingdee.BOS.Orm.DataEntity.DynamicObject)CategoryIDProperty.GetValue(this.DataEntity);
 				}
 			}
 
@@ -156,7 +156,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
 				{
 					// Returns the linked assistant-data record for the tax type, typed as
 					// BOS_ASSISTANTDATA_SELECT rather than a unit or category view.
-					return (PurchaseReturn.BOS_ASSISTANTDATA_SELECT)TaxTypeProperty.GetValue(this.DataEntity);
+					return (PurchaseReturn.BOS_ASSISTANTDATA_SELECT)(Kingdee.BOS.Orm.DataEntity.DynamicObject)TaxTypeProperty.GetValue(this.DataEntity);
 				}
 			}
 
@@ -222,7 +222,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
 					// Returns the linked inventory-property record; IsEnable is registered with
 					// DbType StringFixedLength, so it is stored as a fixed-length string column
 					// while its getter still unboxes a bool.
-					return (PurchaseReturn.BD_InvPty)InvPtyIdProperty.GetValue(this.DataEntity);
+					return (PurchaseReturn.BD_InvPty)(Kingdee.BOS.Orm.DataEntity.DynamicObject)InvPtyIdProperty.GetValue(this.DataEntity);
 				}
 			}
 
@@ -293,7 +293,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
 					// The reference is typed with BD_UNITType, the same descriptor used for the
 					// stock and auxiliary units, so every unit reference in these views yields a
 					// BD_UNIT view.
-					return (PurchaseReturn.BD_UNIT)PurchasePriceUnitIdProperty.GetValue(this.DataEntity);
+					return (PurchaseReturn.BD_UNIT)(Kingdee.BOS.Orm.DataEntity.DynamicObject)PurchasePriceUnitIdProperty.GetValue(this.DataEntity);
 				}
 			}
 
@@ -384,7 +384,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
 				{
 					// Returns the auxiliary unit record; its key is read separately through
 					// AuxUnitID_Id.
-					return (PurchaseReturn.BD_UNIT)AuxUnitIDProperty.GetValue(this.DataEntity);
+					return (PurchaseReturn.BD_UNIT)(Kingdee.BOS.Orm.DataEntity.DynamicObject)AuxUnitIDProperty.GetValue(this.DataEntity);
 				}
 			}
 
@@ -487,7 +487,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
 				{
 					// Returns the stock unit record, a second BD_UNIT reference independent of
 					// AuxUnitID.
-					return (PurchaseReturn.BD_UNIT)StoreUnitIDProperty.GetValue(this.DataEntity);
+					return (PurchaseReturn.BD_UNIT)(Kingdee.BOS.Orm.DataEntity.DynamicObject)StoreUnitIDProperty.GetValue(this.DataEntity);
 				}
 			}
 
@@ -641,7 +641,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
 				get
 				{
 					// Returns the linked supplier record, typed through BD_SupplierType.
-					return (PurchaseReturn.BD_Supplier)SupplierIDProperty.GetValue(this.DataEntity);
+					return (PurchaseReturn.BD_Supplier)(Kingdee.BOS.Orm.DataEntity.DynamicObject)SupplierIDProperty.GetValue(this.DataEntity);
 				}
 			}
 
@@ -667,7 +667,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
 				{
 					// Returns the linked supplier location record, registered separately from the
 					// supplier itself, so the two references are read independently.
-					return (PurchaseReturn.BD_SupplierLocation)SupplierLocIdProperty.GetValue(this.DataEntity);
+					return (PurchaseReturn.BD_SupplierLocation)(Kingdee.BOS.Orm.DataEntity.DynamicObject)SupplierLocIdProperty.GetValue(this.DataEntity);
 				}
 			}
 

@@ -268,6 +268,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             }
         }
 
+#if REPEATED_MEMBERS // this class stands whole in ReceiveBill.13.cs, whose descriptors are registered
         public partial class SupplierFinance : IdView
         {
             /// <summary>
@@ -287,6 +288,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             public static readonly DynamicProperty PayCurrencyIdProperty;
             public static readonly DynamicProperty PayCurrencyId_IdProperty;
         }
+#endif
         
     }
 }

@@ -34,6 +34,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
         /// </summary>
         public partial class PUR_ReceiveEntry : Kingdee.BOS.Core.Util.IdView
         {
+            private static readonly DynamicObjectType _entityType = ReceiveBill.PUR_ReceiveEntryType;
             /// <summary>
             /// 可申请量 ActlandQty
             /// 分录实际可申请量(辅计量单位)
@@ -628,7 +629,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             {
                 // Casts the stored object to BD_FLEXSITEMDETAILV; when the stored value is null,
                 // the reference cast yields null rather than throwing.
-                get { return (BD_FLEXSITEMDETAILV)AuxPropIdProperty.GetValue(DataEntity); }
+                get { return (BD_FLEXSITEMDETAILV)(DynamicObject)AuxPropIdProperty.GetValue(DataEntity); }
                 // Unlike most setters, this one writes the property directly instead of calling
                 // SetValue. A null view clears the reference; otherwise the view is unwrapped to
                 // its underlying DataEntity, so the row holds the raw data object, not the
@@ -658,7 +659,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             {
                 // Getter only: this class offers no setter for the unit object, so the referenced
                 // unit is changed by writing AuxUnitId_Id.
-                get { return (UNIT)AuxUnitIdProperty.GetValue(DataEntity); }
+                get { return (UNIT)(DynamicObject)AuxUnitIdProperty.GetValue(DataEntity); }
             }
 
             /// <summary>
@@ -736,7 +737,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             public UNIT BaseUnitId
             {
                 // Getter only; the base unit is changed through BaseUnitId_Id.
-                get { return (UNIT)BaseUnitIdProperty.GetValue(DataEntity); }
+                get { return (UNIT)(DynamicObject)BaseUnitIdProperty.GetValue(DataEntity); }
             }
 
             /// <summary>
@@ -774,7 +775,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             public ENG_BOM BomId
             {
                 // Getter only, using a reference cast; with a null stored value it returns null.
-                get { return (ENG_BOM)BomIdProperty.GetValue(DataEntity); }
+                get { return (ENG_BOM)(DynamicObject)BomIdProperty.GetValue(DataEntity); }
             }
 
             /// <summary>
@@ -834,7 +835,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             {
                 // Getter only, cast to Department; the department is changed through
                 // DemandDeptId_Id.
-                get { return (Department)DemandDeptIdProperty.GetValue(DataEntity); }
+                get { return (Department)(DynamicObject)DemandDeptIdProperty.GetValue(DataEntity); }
             }
 
             /// <summary>
@@ -856,7 +857,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             public Staff DemanderId
             {
                 // Getter only, cast to Staff; the person is changed through DemanderId_Id.
-                get { return (Staff)DemanderIdProperty.GetValue(DataEntity); }
+                get { return (Staff)(DynamicObject)DemanderIdProperty.GetValue(DataEntity); }
             }
 
             /// <summary>
@@ -918,7 +919,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             public BFVersion FBFLowId
             {
                 // Getter only, cast to BFVersion; the reference is changed through FBFLowId_Id.
-                get { return (BFVersion)FBFLowIdProperty.GetValue(DataEntity); }
+                get { return (BFVersion)(DynamicObject)FBFLowIdProperty.GetValue(DataEntity); }
             }
 
             /// <summary>
@@ -1068,7 +1069,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             {
                 // Getter only, cast to Item; KeeperTypeId is stored separately as a string and is
                 // not consulted by this cast.
-                get { return (Item)KeeperIdProperty.GetValue(DataEntity); }
+                get { return (Item)(DynamicObject)KeeperIdProperty.GetValue(DataEntity); }
             }
 
             /// <summary>
@@ -1101,7 +1102,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             {
                 // Getter only, cast to BD_LOTMASTER; the lot also has a numeric form in Lot_Id and
                 // a text form in Lot_Text, each read from its own property.
-                get { return (BD_LOTMASTER)LotProperty.GetValue(DataEntity); }
+                get { return (BD_LOTMASTER)(DynamicObject)LotProperty.GetValue(DataEntity); }
             }
 
             /// <summary>
@@ -1148,7 +1149,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             public MATERIAL MaterialID
             {
                 // Getter only, cast to MATERIAL; the material is changed through MaterialID_Id.
-                get { return (MATERIAL)MaterialIDProperty.GetValue(DataEntity); }
+                get { return (MATERIAL)(DynamicObject)MaterialIDProperty.GetValue(DataEntity); }
             }
 
             /// <summary>
@@ -1230,7 +1231,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             {
                 // Getter only, cast to Item; OwnerTypeId is a separate string and is not used by
                 // this cast.
-                get { return (Item)OwnerIdProperty.GetValue(DataEntity); }
+                get { return (Item)(DynamicObject)OwnerIdProperty.GetValue(DataEntity); }
             }
 
             /// <summary>
@@ -1289,7 +1290,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             public UNIT PriceUnitId
             {
                 // Getter only, cast to UNIT; the pricing unit is changed through PriceUnitId_Id.
-                get { return (UNIT)PriceUnitIdProperty.GetValue(DataEntity); }
+                get { return (UNIT)(DynamicObject)PriceUnitIdProperty.GetValue(DataEntity); }
             }
 
             /// <summary>

@@ -145,7 +145,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             public BD_Stock StockID
             {
                 get
-                { return (BD_Stock)StockIDProperty.GetValue(this.DataEntity); }
+                { return (BD_Stock)(Kingdee.BOS.Orm.DataEntity.DynamicObject)StockIDProperty.GetValue(this.DataEntity); }
             }
 
             public long StockID_Id
@@ -177,7 +177,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             public BD_FLEXVALUESDETAIL StockLocId
             {
                 get
-                { return (BD_FLEXVALUESDETAIL)StockLocIdProperty.GetValue(this.DataEntity); }
+                { return (BD_FLEXVALUESDETAIL)(Kingdee.BOS.Orm.DataEntity.DynamicObject)StockLocIdProperty.GetValue(this.DataEntity); }
                 // This stores the wrapped object's DataEntity rather than the wrapper itself, and
                 // a null wrapper clears the reference. This line goes through the descriptor
                 // directly, with no field key, and writes nothing to StockLocId_Id itself.
@@ -198,7 +198,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
                 // This is read-only, like StockID; change the status through StockStatusId_Id,
                 // whose setter uses the key FStockStatusId.
                 get
-                { return (BD_StockStatus)StockStatusIdProperty.GetValue(this.DataEntity); }
+                { return (BD_StockStatus)(Kingdee.BOS.Orm.DataEntity.DynamicObject)StockStatusIdProperty.GetValue(this.DataEntity); }
             }
 
             public long StockStatusId_Id
@@ -250,7 +250,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
                 // This is read-only; the tax mix is changed by writing TaxCombination_Id, which
                 // passes the key FTaxCombination.
                 get
-                { return (BD_TAXMIX)TaxCombinationProperty.GetValue(this.DataEntity); }
+                { return (BD_TAXMIX)(Kingdee.BOS.Orm.DataEntity.DynamicObject)TaxCombinationProperty.GetValue(this.DataEntity); }
             }
 
             public long TaxCombination_Id
@@ -294,7 +294,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
                 // This is read-only like the other reference fields; a new unit is assigned
                 // through UnitId_Id below, using the key FUnitId.
                 get
-                { return (UNIT)UnitIdProperty.GetValue(this.DataEntity); }
+                { return (UNIT)(Kingdee.BOS.Orm.DataEntity.DynamicObject)UnitIdProperty.GetValue(this.DataEntity); }
             }
 
             public long UnitId_Id

@@ -38,6 +38,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
     /// </summary>
     public partial class ReceiveBill : IdView
     {
+#if REPEATED_MEMBERS // these types and descriptors stand in ReceiveBill.2.cs, whose static constructor registers them
         /// <summary>
         /// Static metadata types, one per entity type this record and its lines can link to. Being
         /// static, they are shared by every ReceiveBill instance. Being readonly, they can be
@@ -180,11 +181,13 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
         public static readonly DynamicProperty OwnerTypeIdHeadProperty;
         //收货通知单明细
         public static readonly DynamicProperty PUR_ReceiveEntryListProperty;
+#endif
         /// <summary>
         /// Caches the detail-line view built on the first read of PUR_ReceiveEntryList. Until that
         /// first read it stays null.
         /// </summary>
         private DynamicObjectViewCollection<PUR_ReceiveEntry> _PUR_ReceiveEntryList;
+#if REPEATED_MEMBERS
         //采购员_Id
         public static readonly DynamicProperty PurchaserIdProperty;
         //采购员
@@ -207,10 +210,12 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
         public static readonly DynamicProperty ReceiveDeptId_IdProperty;
         //财务信息
         public static readonly DynamicProperty ReceivefinanceListProperty;
+#endif
         /// <summary>
         /// Caches the finance-line view, filled lazily the same way as _PUR_ReceiveEntryList.
         /// </summary>
         private DynamicObjectViewCollection<Receivefinance> _ReceivefinanceList;
+#if REPEATED_MEMBERS
         //收料_Id
         public static readonly DynamicProperty ReceiverIdProperty;
         //收料
@@ -239,6 +244,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
         public static readonly DynamicProperty SupplyIdProperty;
         //送货地点
         public static readonly DynamicProperty SupplyId_IdProperty;
+#endif
         
         /// <summary>
         /// Builds the wrapper from the record alone; no form model is passed, so the collection

@@ -36,11 +36,15 @@ namespace Kingdee.BOS.Orm.Metadata.DataEntity
         public object[] Attributes { get; private set; }
 
         /// <summary>The properties an object of this type has: the parent's first, then its own.</summary>
-        public IList<DynamicProperty> Properties
+        public DynamicPropertyCollection Properties
         {
             get
             {
-                List<DynamicProperty> all = Parent == null ? new List<DynamicProperty>() : new List<DynamicProperty>(Parent.Properties);
+                DynamicPropertyCollection all = new DynamicPropertyCollection();
+                if (Parent != null)
+                {
+                    all.AddRange(Parent.Properties);
+                }
                 foreach (DynamicProperty property in ownProperties)
                 {
                     all.RemoveAll(p => p.Name == property.Name);
@@ -67,6 +71,11 @@ namespace Kingdee.BOS.Orm.Metadata.DataEntity
             return Register(new SimpleProperty(name, propertyType, defaultValue, isReadonly, attributes));
         }
 
+        public SimpleProperty RegisterSimpleProperty(string name, Type propertyType, object defaultValue, params object[] attributes)
+        {
+            return RegisterSimpleProperty(name, propertyType, defaultValue, false, attributes);
+        }
+
         public ComplexProperty RegisterComplexProperty(string name, DynamicObjectType complexType, bool isReadonly, params object[] attributes)
         {
             return Register(new ComplexProperty(name, complexType, isReadonly, attributes));
@@ -91,6 +100,15 @@ namespace Kingdee.BOS.Orm.Metadata.DataEntity
     }
 
     /// <summary>One named value of a dynamic object; the object keeps the value under the name.</summary>
+    /// <summary>The properties of a type, also found by name; a name no property has gives null.</summary>
+    public class DynamicPropertyCollection : List<DynamicProperty>
+    {
+        public DynamicProperty this[string name]
+        {
+            get { return Find(p => p.Name == name); }
+        }
+    }
+
     public abstract class DynamicProperty
     {
         protected DynamicProperty(string name, Type propertyType, bool isReadonly, object[] attributes)

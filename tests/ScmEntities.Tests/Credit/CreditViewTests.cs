@@ -1,5 +1,4 @@
 using System;
-using Kingdee.BOS.Core.DynamicForm;
 using Kingdee.BOS.Orm.DataEntity;
 using Kingdee.BOS.Orm.Metadata.DataEntity;
 using Kingdee.K3.SCM.Common.BusinessEntity.Credit;
@@ -19,8 +18,6 @@ namespace ScmEntities.Tests.Credit
             public static DynamicObjectType Customer => BD_CUSTOMERType;
             public static DynamicObjectType Contact => BD_CUSTCONTACTType;
         }
-
-        private sealed class FormModel : IDynamicFormModel { }
 
         [Fact]
         public void CreditSettingStoresOnItsEntityAndConvertsFromIt()
@@ -64,7 +61,7 @@ namespace ScmEntities.Tests.Credit
             Assert.Equal(1000m, rows[0]["CreditAmount"]);
 
             // Lines of an archive opened on a form carry the form's model.
-            FormModel model = new FormModel();
+            EntityRows.FormModel model = new EntityRows.FormModel();
             Assert.Same(model, new CustArchivesDataObject(model, head).EntityList[0].Model);
             Assert.Null(archive.EntityList[0].Model);
         }

@@ -1,5 +1,4 @@
 using System;
-using Kingdee.BOS.Core.DynamicForm;
 using Kingdee.BOS.Orm.DataEntity;
 using Kingdee.BOS.Orm.Metadata.DataEntity;
 using Kingdee.K3.SCM.Common.BusinessEntity.Purchase;
@@ -25,15 +24,15 @@ namespace ScmEntities.Tests.Purchase
             public static DynamicObjectType AuxProperty => BD_FLEXSITEMDETAILVType;
             public static DynamicObjectType TaxCodeLine => BD_TAXMIXENTRYType;
             public static DynamicObjectType AssistantData => BOS_ASSISTANTDATA_SELECTType;
+            public static DynamicObjectType MaterialBaseRow => MaterialBaseType;
+            public static DynamicObjectType Unit => BD_UNITType;
         }
-
-        private sealed class FormModel : IDynamicFormModel { }
 
         [Fact]
         public void OrderHeaderSupplierLinesDeliveryPlanFinanceAndDiscounts()
         {
             DynamicObject head = new DynamicObject(OrderTypes.Head);
-            POOrder order = new POOrder(new FormModel(), head) { BillNo = "PO-001", Date = new DateTime(2026, 12, 24), SupplierId_Id = 300 };
+            POOrder order = new POOrder(new EntityRows.FormModel(), head) { BillNo = "PO-001", Date = new DateTime(2026, 12, 24), SupplierId_Id = 300 };
             DynamicObject supplier = new DynamicObject(OrderTypes.SupplierRow);
             POOrder.Supplier.IdProperty.SetValue(supplier, 300L);
             POOrder.SupplierIdProperty.SetValue(head, supplier);
@@ -134,6 +133,12 @@ namespace ScmEntities.Tests.Purchase
             POOrder.BOS_ASSISTANTDATA_SELECT.IdProperty.SetValue(benchmark, "TB01");
             POOrder.BD_TAXMIXENTRY.TaxBenchMarkProperty.SetValue(taxLine, benchmark);
             Assert.Equal("TB01", new POOrder.BD_TAXMIXENTRY(taxLine).TaxBenchMark.Id);
+
+            DynamicObject unit = new DynamicObject(OrderTypes.Unit);
+            POOrder.BD_UNIT.IdProperty.SetValue(unit, 9L);
+            DynamicObject materialBase = new DynamicObject(OrderTypes.MaterialBaseRow);
+            POOrder.MaterialBase.BaseUnitIdProperty.SetValue(materialBase, unit);
+            Assert.Equal(9L, new POOrder.MaterialBase(materialBase).BaseUnitId.Id);
         }
     }
 }
