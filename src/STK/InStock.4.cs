@@ -105,6 +105,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 		/// <summary>物料|明细</summary>
 		public partial class InStockEntry : Kingdee.BOS.Core.Util.IdView
 		{
+#if REPEATED_MEMBERS // these descriptors stand in InStock.6.cs, which registers them
 			/// <summary>总金额属性</summary>
 			public static readonly Kingdee.BOS.Orm.Metadata.DataEntity.DynamicProperty AllAmountProperty;
 			/// <summary>总金额(本位币)属性</summary>
@@ -161,7 +162,9 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			/// Private backing field typed as a collection of InStock.FDiscount_Detail views. The
 			/// discount detail rows themselves are described by Discount_DetailListProperty.
 			/// </summary>
+#endif
 			private Kingdee.BOS.Orm.DataEntity.DynamicObjectViewCollection<InStock.FDiscount_Detail> _Discount_DetailList;
+#if REPEATED_MEMBERS
 			/// <summary>折扣率%属性</summary>
 			public static readonly Kingdee.BOS.Orm.Metadata.DataEntity.DynamicProperty DiscountRateProperty;
 			/// <summary>下级物料BOM价属性</summary>
@@ -176,7 +179,9 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			/// Private backing field typed as a collection of FInStockEntry_Link views, the link
 			/// records whose descriptors that class's static constructor registers.
 			/// </summary>
+#endif
 			private Kingdee.BOS.Orm.DataEntity.DynamicObjectViewCollection<InStock.FInStockEntry_Link> _FInStockEntry_LinkList;
+#if REPEATED_MEMBERS
 			/// <summary>成本计算单价属性</summary>
 			public static readonly Kingdee.BOS.Orm.Metadata.DataEntity.DynamicProperty FTaxNetPriceProperty;
 			/// <summary>完全核销属性</summary>
@@ -189,7 +194,9 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			/// Private backing field typed as a collection of InStock.InStockPurCost views,
 			/// alongside InStockPurCostListProperty.
 			/// </summary>
+#endif
 			private Kingdee.BOS.Orm.DataEntity.DynamicObjectViewCollection<InStock.InStockPurCost> _InStockPurCostList;
+#if REPEATED_MEMBERS
 			/// <summary>已开票数量属性</summary>
 			public static readonly Kingdee.BOS.Orm.Metadata.DataEntity.DynamicProperty InvoicedQtyProperty;
 			/// <summary>是否赠品属性</summary>
@@ -276,7 +283,9 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			/// Private backing field typed as a collection of InStock.STK_INSTOCKENTRY_TAX views,
 			/// alongside STK_INSTOCKENTRY_TAXListProperty.
 			/// </summary>
+#endif
 			private Kingdee.BOS.Orm.DataEntity.DynamicObjectViewCollection<InStock.STK_INSTOCKENTRY_TAX> _STK_INSTOCKENTRY_TAXList;
+#if REPEATED_MEMBERS
 			/// <summary>收货组织的库存标志属性</summary>
 			public static readonly Kingdee.BOS.Orm.Metadata.DataEntity.DynamicProperty StockFlagProperty;
 			/// <summary>仓库属性</summary>
@@ -317,6 +326,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			public static readonly Kingdee.BOS.Orm.Metadata.DataEntity.DynamicProperty UNJOINQTYProperty;
 			/// <summary>上游单价属性</summary>
 			public static readonly Kingdee.BOS.Orm.Metadata.DataEntity.DynamicProperty UpPriceProperty;
+#endif
 
 			/// <summary>
 			/// Builds the row view from the row's data object alone, with no form model.

@@ -586,9 +586,9 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
                 /// <summary>
                 /// 费用项目
                 ///</summary>        
-                public static readonly DynamicProperty CostIdProperty = InStockPurCostType.RegisterComplexProperty("CostId", CostType, false, new DbIgnoreAttribute());
+                public static readonly DynamicProperty CostIdProperty = InStockPurCostType.RegisterComplexProperty("CostId", ExpenseType, false, new DbIgnoreAttribute());
                 /// <summary>
-                /// CostId follows the complex/_Id pattern: the object is typed by CostType, and the
+                /// CostId follows the complex/_Id pattern: the object is typed by ExpenseType, and the
                 /// key is mapped to FCOSTID.
                 /// </summary>
                 public static readonly DynamicProperty CostId_IdProperty = InStockPurCostType.RegisterSimpleProperty("CostId_Id", typeof(System.Int64), null, false, new SimplePropertyAttribute() {Alias=@"FCOSTID"});

@@ -18,6 +18,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK {
         /// assigned during type initialization. None of the accessors in this class reads them; the
         /// accessors work through the DynamicProperty fields instead.
         /// </summary>
+#if REPEATED_MEMBERS // these types and descriptors stand in InStock.2.cs, whose static constructor registers them
         protected static readonly Kingdee.BOS.Orm.Metadata.DataEntity.DynamicObjectType InStockType;
         protected static readonly Kingdee.BOS.Orm.Metadata.DataEntity.DynamicObjectType BD_BUYERType;
         protected static readonly Kingdee.BOS.Orm.Metadata.DataEntity.DynamicObjectType BD_CURRENCYType;
@@ -179,21 +180,25 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK {
         /// Property : InStockEntryList
         /// </summary>
         public static readonly Kingdee.BOS.Orm.Metadata.DataEntity.DynamicProperty InStockEntryListProperty;
+#endif
         /// <summary>
         /// Cache for the entry-row wrapper. It stays null until InStockEntryList is first read and
         /// is then reused for the life of this view object, so repeated reads return the same
         /// wrapper instance.
         /// </summary>
         private Kingdee.BOS.Orm.DataEntity.DynamicObjectViewCollection<InStock.InStockEntry> _InStockEntryList;
+#if REPEATED_MEMBERS
         /// <summary>
         /// Property : InStockFinList
         /// </summary>
         public static readonly Kingdee.BOS.Orm.Metadata.DataEntity.DynamicProperty InStockFinListProperty;
+#endif
         /// <summary>
         /// Cache for the finance-row wrapper. It is filled independently of the entry cache above,
         /// so reading one list never creates the other.
         /// </summary>
         private Kingdee.BOS.Orm.DataEntity.DynamicObjectViewCollection<InStock.InStockFin> _InStockFinList;
+#if REPEATED_MEMBERS
         /// <summary>
         /// Property : OwnerIdHead
         /// </summary>
@@ -302,6 +307,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK {
         /// Property : TakeDeliveryBill
         /// </summary>
         public static readonly Kingdee.BOS.Orm.Metadata.DataEntity.DynamicProperty TakeDeliveryBillProperty;
+#endif
         /// <summary>
         /// Constructor
         /// </summary>

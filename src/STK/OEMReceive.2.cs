@@ -648,7 +648,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
             {
                 // The related default status record, typed as BD_StockStatus. Its stored key is
                 // read separately through DefStockStatusId_Id.
-                get { return ((BD_StockStatus)DefStockStatusIdProperty.GetValue(this.DataEntity)); }
+                get { return ((BD_StockStatus)(Kingdee.BOS.Orm.DataEntity.DynamicObject)DefStockStatusIdProperty.GetValue(this.DataEntity)); }
             }
             
             ///<summary>

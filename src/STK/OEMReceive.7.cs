@@ -94,7 +94,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			public static readonly DynamicProperty SerialIdProperty = STK_OEMRECEIVESERIALType.RegisterComplexProperty("SerialId", BD_SERIALMASTERType,false,  new DbIgnoreAttribute());
 			public  BD_SERIALMASTER SerialId
 			{
-				get { return (BD_SERIALMASTER)SerialIdProperty.GetValue(this.DataEntity); }
+				get { return (BD_SERIALMASTER)(Kingdee.BOS.Orm.DataEntity.DynamicObject)SerialIdProperty.GetValue(this.DataEntity); }
 			}
 
 			public static readonly DynamicProperty SerialId_IdProperty = STK_OEMRECEIVESERIALType.RegisterSimpleProperty("SerialId_Id",typeof(long),null,false, new SimplePropertyAttribute { Alias = "FSERIALID" } );
@@ -145,7 +145,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			public static readonly DynamicProperty FlexEntryIdProperty = StockFlexDetailType.RegisterComplexProperty("FlexEntryId", BOS_FLEXVALUE_SELECTType,false,  new DbIgnoreAttribute());
 			public  BOS_FLEXVALUE_SELECT FlexEntryId
 			{
-				get { return (BOS_FLEXVALUE_SELECT)FlexEntryIdProperty.GetValue(this.DataEntity); }
+				get { return (BOS_FLEXVALUE_SELECT)(Kingdee.BOS.Orm.DataEntity.DynamicObject)FlexEntryIdProperty.GetValue(this.DataEntity); }
 			}
 			/// <summary>
 			/// Key of the FlexEntryId reference, stored under FFLEXENTRYID, while FlexEntryId above
@@ -177,7 +177,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			public static readonly DynamicProperty FlexIdProperty = StockFlexItemType.RegisterComplexProperty("FlexId", BOS_FLEXVALUEType,false,  new DbIgnoreAttribute());
 			public  BOS_FLEXVALUE FlexId
 			{
-				get { return (BOS_FLEXVALUE)FlexIdProperty.GetValue(this.DataEntity); }
+				get { return (BOS_FLEXVALUE)(Kingdee.BOS.Orm.DataEntity.DynamicObject)FlexIdProperty.GetValue(this.DataEntity); }
 			}
 			public static readonly DynamicProperty FlexId_IdProperty = StockFlexItemType.RegisterSimpleProperty("FlexId_Id",typeof(long),null,false, new SimplePropertyAttribute { Alias = "FFLEXID" } );
 			public long FlexId_Id
@@ -238,7 +238,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			public static readonly DynamicProperty SalOrgIdProperty = SubHeadEntityType.RegisterComplexProperty("SalOrgId", OrganizationType,false,  new DbIgnoreAttribute());
 			public  Organization SalOrgId
 			{
-				get { return (Organization)SalOrgIdProperty.GetValue(this.DataEntity); }
+				get { return (Organization)(Kingdee.BOS.Orm.DataEntity.DynamicObject)SalOrgIdProperty.GetValue(this.DataEntity); }
 			}
 
 			public static readonly DynamicProperty SalOrgId_IdProperty = SubHeadEntityType.RegisterSimpleProperty("SalOrgId_Id",typeof(long),null,false, new SimplePropertyAttribute { Alias = "FSALORGID" } );
@@ -292,7 +292,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			public static readonly DynamicProperty SubBaseUnitIdProperty = SubHeadEntityType.RegisterComplexProperty("SubBaseUnitId", UNITType,false,  new DbIgnoreAttribute());
 			public  UNIT SubBaseUnitId
 			{
-				get { return (UNIT)SubBaseUnitIdProperty.GetValue(this.DataEntity); }
+				get { return (UNIT)(Kingdee.BOS.Orm.DataEntity.DynamicObject)SubBaseUnitIdProperty.GetValue(this.DataEntity); }
 			}
 
 			public static readonly DynamicProperty SubBaseUnitId_IdProperty = SubHeadEntityType.RegisterSimpleProperty("SubBaseUnitId_Id",typeof(long),null,false, new SimplePropertyAttribute { Alias = "FSUBBASEUNITID" } );
@@ -310,7 +310,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			public static readonly DynamicProperty SubBomIdProperty = SubHeadEntityType.RegisterComplexProperty("SubBomId", ENG_BOMType,false,  new DbIgnoreAttribute());
 			public  ENG_BOM SubBomId
 			{
-				get { return (ENG_BOM)SubBomIdProperty.GetValue(this.DataEntity); }
+				get { return (ENG_BOM)(Kingdee.BOS.Orm.DataEntity.DynamicObject)SubBomIdProperty.GetValue(this.DataEntity); }
 			}
 
 			public static readonly DynamicProperty SubBomId_IdProperty = SubHeadEntityType.RegisterSimpleProperty("SubBomId_Id",typeof(long),null,false, new SimplePropertyAttribute { Alias = "FSUBBOMID" } );
@@ -329,7 +329,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			public static readonly DynamicProperty SubMaterialIdProperty = SubHeadEntityType.RegisterComplexProperty("SubMaterialId", MATERIALType,false,  new DbIgnoreAttribute());
 			public  MATERIAL SubMaterialId
 			{
-				get { return (MATERIAL)SubMaterialIdProperty.GetValue(this.DataEntity); }
+				get { return (MATERIAL)(Kingdee.BOS.Orm.DataEntity.DynamicObject)SubMaterialIdProperty.GetValue(this.DataEntity); }
 			}
 
 			public static readonly DynamicProperty SubMaterialId_IdProperty = SubHeadEntityType.RegisterSimpleProperty("SubMaterialId_Id",typeof(long),null,false, new SimplePropertyAttribute { Alias = "FSUBMATERIALID" } );
@@ -413,7 +413,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			public static readonly DynamicProperty SubUnitIDProperty = SubHeadEntityType.RegisterComplexProperty("SubUnitID", UNITType,false,  new DbIgnoreAttribute());
 			public  UNIT SubUnitID
 			{
-				get { return (UNIT)SubUnitIDProperty.GetValue(this.DataEntity); }
+				get { return (UNIT)(Kingdee.BOS.Orm.DataEntity.DynamicObject)SubUnitIDProperty.GetValue(this.DataEntity); }
 			}
 
 			public static readonly DynamicProperty SubUnitID_IdProperty = SubHeadEntityType.RegisterSimpleProperty("SubUnitID_Id",typeof(long),null,false, new SimplePropertyAttribute { Alias = "FSUBUNITID" } );

@@ -29,6 +29,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
         /// <summary>
         /// 物料明细
         /// </summary>
+#if REPEATED_MEMBERS // this class stands whole in OEMReceive.7.cs, with its constructors and conversion
         public partial class SubHeadEntity : IdView
         {
             /// <summary>
@@ -431,5 +432,6 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 				SubUnitID_IdProperty = SubHeadEntityType.RegisterSimpleProperty("SubUnitID_Id", typeof(long), null, false, new SimplePropertyAttribute {Alias = "FUNITID"});
 			}
 		}
+#endif
 	}
 }

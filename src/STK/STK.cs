@@ -140,7 +140,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
          { 
             get
             {
-                return (BOS_ASSISTANTDATA_SELECT)SupplyClassifyProperty.GetValue(this.DataEntity);   
+                return (BOS_ASSISTANTDATA_SELECT)(Kingdee.BOS.Orm.DataEntity.DynamicObject)SupplyClassifyProperty.GetValue(this.DataEntity);   
             }
          }
          public String SupplyClassify_Id
@@ -179,7 +179,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
          { 
             get
             {
-                return (PUR_PriceCategory)PriceListIDProperty.GetValue(this.DataEntity);   
+                return (PUR_PriceCategory)(Kingdee.BOS.Orm.DataEntity.DynamicObject)PriceListIDProperty.GetValue(this.DataEntity);   
             }
          }
          public Int64 PriceListID_Id
@@ -216,7 +216,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
          { 
             get
             {
-                return (BOS_ASSISTANTDATA_SELECT)FTaxTypeProperty.GetValue(this.DataEntity);   
+                return (BOS_ASSISTANTDATA_SELECT)(Kingdee.BOS.Orm.DataEntity.DynamicObject)FTaxTypeProperty.GetValue(this.DataEntity);   
             }
          }
          public String FTaxType_Id
@@ -459,7 +459,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
          { 
             get
             {
-                return (BD_Department)DEPTIDProperty.GetValue(this.DataEntity);   
+                return (BD_Department)(Kingdee.BOS.Orm.DataEntity.DynamicObject)DEPTIDProperty.GetValue(this.DataEntity);   
             }
          }
          public Int64 DEPTID_Id

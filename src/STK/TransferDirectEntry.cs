@@ -618,13 +618,13 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
             /// 基本单位
 			/// Properties for FBaseUnitId
             /// </summary>
-			public Common.BusinessEntity.STK.STK_TransferDirect.UNIT BaseUnitId
+			public Kingdee.K3.SCM.Common.BusinessEntity.STK.STK_TransferDirect.UNIT BaseUnitId
 			{
 				get
 				{
 					// Getter only. To point the row at another base unit, set BaseUnitId_Id, which
 					// writes under the same "FBaseUnitId" field key.
-					return (Common.BusinessEntity.STK.STK_TransferDirect.UNIT)(DynamicObject)BaseUnitIdProperty.GetValue(this.DataEntity);
+					return (Kingdee.K3.SCM.Common.BusinessEntity.STK.STK_TransferDirect.UNIT)(DynamicObject)BaseUnitIdProperty.GetValue(this.DataEntity);
 				}
 			}
 
@@ -1085,13 +1085,13 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
             /// 物料
 			/// Properties for FMaterialId
             /// </summary>
-			public Common.BusinessEntity.STK.STK_TransferDirect.MATERIAL MaterialId
+			public Kingdee.K3.SCM.Common.BusinessEntity.STK.STK_TransferDirect.MATERIAL MaterialId
 			{
 				get
 				{
 					// Getter only. It gives the material record, which is changed through
 					// MaterialId_Id under field key "FMaterialId".
-					return (Common.BusinessEntity.STK.STK_TransferDirect.MATERIAL)(DynamicObject)MaterialIdProperty.GetValue(this.DataEntity);
+					return (Kingdee.K3.SCM.Common.BusinessEntity.STK.STK_TransferDirect.MATERIAL)(DynamicObject)MaterialIdProperty.GetValue(this.DataEntity);
 				}
 			}
 

@@ -15,6 +15,11 @@ namespace Kingdee.BOS.Orm.DataEntity
     {
     }
 
+    /// <summary>Names the form field a property is bound to.</summary>
+    public class FormPropertyAttribute : MetadataAttributeBase
+    {
+    }
+
     public class SimplePropertyAttribute : MetadataAttributeBase
     {
         public SimplePropertyAttribute() { }
