@@ -99,7 +99,6 @@ namespace Kingdee.BOS.Orm.Metadata.DataEntity
         }
     }
 
-    /// <summary>One named value of a dynamic object; the object keeps the value under the name.</summary>
     /// <summary>The properties of a type, also found by name; a name no property has gives null.</summary>
     public class DynamicPropertyCollection : List<DynamicProperty>
     {
@@ -109,6 +108,7 @@ namespace Kingdee.BOS.Orm.Metadata.DataEntity
         }
     }
 
+    /// <summary>One named value of a dynamic object; the object keeps the value under the name.</summary>
     public abstract class DynamicProperty
     {
         protected DynamicProperty(string name, Type propertyType, bool isReadonly, object[] attributes)
