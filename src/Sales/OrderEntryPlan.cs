@@ -297,7 +297,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Sales
                 {
                     // Read-only: there is no setter for the location object. To point the row at
                     // another location, set DetailLocId_Id.
-                    return (SaleOrder.BD_CUSTCONTACTION)DetailLocIdProperty.GetValue(this.DataEntity);
+                    return (SaleOrder.BD_CUSTCONTACTION)(DynamicObject)DetailLocIdProperty.GetValue(this.DataEntity);
                 }
             }
 
@@ -329,7 +329,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Sales
                 {
                     // Same pattern as DetailLocId: the base unit object is read-only and is
                     // changed through PlanBaseUnitId_Id.
-                    return (SaleOrder.UNIT)PlanBaseUnitIdProperty.GetValue(this.DataEntity);
+                    return (SaleOrder.UNIT)(DynamicObject)PlanBaseUnitIdProperty.GetValue(this.DataEntity);
                 }
             }
 
@@ -410,7 +410,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Sales
                 get
                 {
                     // Read-only; the plan unit is changed via PlanUnitId_Id.
-                    return (SaleOrder.UNIT)PlanUnitIdProperty.GetValue(this.DataEntity);
+                    return (SaleOrder.UNIT)(DynamicObject)PlanUnitIdProperty.GetValue(this.DataEntity);
                 }
             }
 
@@ -458,7 +458,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Sales
                 {
                     // Read-only delivery stock, typed BD_Stock and registered against
                     // BD_StockType. Change it through StockId_Id.
-                    return (SaleOrder.BD_Stock)StockIdProperty.GetValue(this.DataEntity);
+                    return (SaleOrder.BD_Stock)(DynamicObject)StockIdProperty.GetValue(this.DataEntity);
                 }
             }
 

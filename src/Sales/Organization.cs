@@ -119,7 +119,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Sales
                 {
                     // Returns the parent as an ORG_Organizations view, which exposes only an Id
                     // beyond its base.
-                    return (SaleOrder.ORG_Organizations)ParentOrgProperty.GetValue(this.DataEntity);
+                    return (SaleOrder.ORG_Organizations)(DynamicObject)ParentOrgProperty.GetValue(this.DataEntity);
                 }
             }
 

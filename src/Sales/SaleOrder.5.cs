@@ -111,15 +111,20 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Sales
             /// Most reference fields come in pairs: a descriptor for the referenced record, read as
             /// a view, and an _Id descriptor for its key alone.
             /// </summary>
+#if REPEATED_MEMBERS // registered in SaleOrder.6.cs
             public static readonly DynamicProperty ADDRESSProperty;
             public static readonly DynamicProperty BD_CUSTCONTACTListProperty;
+#endif
             /// <summary>
             /// Cache for the wrapper built on the first read of BD_CUSTCONTACTList; it stays null
             /// until that read.
             /// </summary>
             private DynamicObjectViewCollection<BD_CUSTCONTACT> _BD_CUSTCONTACTList;
+#if REPEATED_MEMBERS // registered in SaleOrder.6.cs
             public static readonly DynamicProperty BD_CUSTLOCATIONListProperty;
+#endif
             private DynamicObjectViewCollection<BD_CUSTLOCATION> _BD_CUSTLOCATIONList;
+#if REPEATED_MEMBERS // registered in SaleOrder.6.cs
             public static readonly DynamicProperty CorrespondOrgIdProperty;
             public static readonly DynamicProperty CorrespondOrgId_IdProperty;
             public static readonly DynamicProperty CustTypeIdProperty;
@@ -149,6 +154,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Sales
             public static readonly DynamicProperty TRADINGCURRIDProperty;
             public static readonly DynamicProperty TRADINGCURRID_IdProperty;
             public static readonly DynamicProperty TRANSLEADTIMEProperty;
+#endif
 
             #region Ctor
             public BD_CUSTOMER(DynamicObject obj) : base(obj) { }

@@ -384,6 +384,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Sales
 			}
 		}
 
+#if REPEATED_MEMBERS // class built whole from SaleOrder.AboutTheBusinessEntity.cs
 		public partial class MaterialBase : Kingdee.BOS.Core.Util.IdView
 		{
 			/// <summary>
@@ -419,6 +420,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Sales
 			{
 			}
 		}
+#endif
 
 		public partial class FSaleOrderEntry_Link : Kingdee.BOS.Core.Util.IdView
 		{

@@ -23,7 +23,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Sales
 		/// <summary>
 		/// 库存信息
 		/// </summary>
-		public class MaterialStock : IdView
+		public partial class MaterialStock : IdView
 		{
 			/****************************属性定义开始********************************/
 			/// <summary>

@@ -76,6 +76,16 @@ namespace Kingdee.BOS.Orm.Metadata.DataEntity
             return RegisterSimpleProperty(name, propertyType, defaultValue, false, attributes);
         }
 
+        public SimpleProperty RegisterSimpleProperty(string name, Type propertyType, SimplePropertyAttribute attribute)
+        {
+            return RegisterSimpleProperty(name, propertyType, null, false, attribute);
+        }
+
+        public SimpleProperty RegisterSimpleProperty(string name, Type propertyType, SimplePropertyAttribute attribute, DbIgnoreAttribute dbIgnore)
+        {
+            return RegisterSimpleProperty(name, propertyType, null, false, attribute, dbIgnore);
+        }
+
         public ComplexProperty RegisterComplexProperty(string name, DynamicObjectType complexType, bool isReadonly, params object[] attributes)
         {
             return Register(new ComplexProperty(name, complexType, isReadonly, attributes));
