@@ -44,6 +44,7 @@ namespace ScmEntities.Tests.STK
             STK_CYCLECOUNTPLAN.MaterialABCGroupEntry.GroupNoProperty.SetValue(groupEntry, "A");
             ((DynamicObjectCollection)STK_CYCLECOUNTPLAN.MaterialABCGroup.MaterialABCGroupEntryListProperty.GetValue(group)).Add(groupEntry);
             STK_CYCLECOUNTPLAN.ABCGroupIdProperty.SetValue(head, group);
+            Assert.Null(plan.ApproverId);
             Assert.Equal(("CCP-01", 1L, "M", 7L, 7L, "A"), (plan.BillNo, plan.Period, plan.PeriodUnit, plan.ABCGroupId_Id, plan.ABCGroupId.Id, plan.ABCGroupId.MaterialABCGroupEntryList[0].GroupNo));
 
             for (int i = 0; i < 2; i++)
@@ -64,6 +65,7 @@ namespace ScmEntities.Tests.STK
             Assert.Equal((31L, "shelf 1"), (plan.STK_CYCLECOUNTPLANSTOCKList[1].StockId.Id, plan.STK_CYCLECOUNTPLANSTOCKList[1].StockNote));
             Assert.Equal(2, ((DynamicObjectCollection)head["STK_CYCLECOUNTPLANSTOCK"]).Count);
             Assert.Equal("A", ((DynamicObjectCollection)head["STK_CYCLECOUNTPLANABC"])[0]["GroupNo"]);
+            Assert.Same(plan.STK_CYCLECOUNTPLANMATList, plan.STK_CYCLECOUNTPLANMATList);
         }
 
         [Fact]
@@ -101,6 +103,7 @@ namespace ScmEntities.Tests.STK
             Assert.Equal(("by turnover", "B", false, "note 1"), (group.Description[2052], second.GroupNo, second.ControlTol, second.GroupNote));
             Assert.Equal((51L, true, "m1", true), (detailB.MaterialId_Id, detailB.MustSelect, detailB.MaterialNote, detailB.MaterialId.MaterialStockList[0].IsMustCounting));
             Assert.Equal("A", ((DynamicObjectCollection)head["MaterialABCGroupEntry"])[0]["GroupNo"]);
+            Assert.Same(second.MaterialABCGroupDetailList, second.MaterialABCGroupDetailList);
         }
     }
 }

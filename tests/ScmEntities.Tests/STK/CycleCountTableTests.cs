@@ -50,6 +50,7 @@ namespace ScmEntities.Tests.STK
             Assert.Equal(("S1", "FStockId"), (table.STK_CYCLECOUNTTABLESEPBList[1].SepBillItemId, table.STK_CYCLECOUNTTABLESEPBList[1].SRCFIELDNAME));
             Assert.Equal(5L, head["FCreatorId_Id"]);
             Assert.Equal("S0", ((DynamicObjectCollection)head["STK_CYCLECOUNTTABLESEPB"])[0]["SepBillItemId"]);
+            Assert.Same(table.FCycleCountTableEntityList, table.FCycleCountTableEntityList);
         }
 
         [Fact]

@@ -57,6 +57,7 @@ namespace ScmEntities.Tests.STK
             Assert.Equal((51L, 31L, 20m, 20m, "LOT1"), (second.MaterialId.Id, second.StockId.Id, second.Qty, second.FBaseQty, second.Lot_Text));
             Assert.Equal(10L, second.MaterialId.MaterialBaseList[0].BaseUnitId.Id);
             Assert.Equal(10m, ((DynamicObjectCollection)head["BillEntry"])[0]["Qty"]);
+            Assert.Same(data.BillEntryList, data.BillEntryList);
         }
 
         [Fact]
@@ -80,6 +81,7 @@ namespace ScmEntities.Tests.STK
             Assert.Equal((51L, 10m, 11m, 1m, 0m), (second.MaterialId.Id, second.AcctQty, second.CountQty, second.GainQty, second.LossQty));
             Assert.Equal((10L, 2L), (second.BaseUnitId.Id, second.BaseUnitId.Precision));
             Assert.Equal(9m, ((DynamicObjectCollection)head["StkCountInputEntry"])[0]["CountQty"]);
+            Assert.Same(input.StkCountInputEntryList, input.StkCountInputEntryList);
         }
 
         [Fact]

@@ -46,6 +46,8 @@ namespace ScmEntities.Tests.Sales
             Assert.Equal((51L, 10L, 3m, 4m, 10m, 9m), (second.MaterialId.Id, second.UnitId.Id, second.OQty, second.NQty, second.OPrice, second.NPrice));
             Assert.Equal((3m, 4m), (second.SaleOrderChangeDeliPlanList[0].OPlanQty, second.SaleOrderChangeDeliPlanList[0].NPlanQty));
             Assert.Equal("B", ((DynamicObjectCollection)head["SaleOrderChangeEntry"])[0]["ChangeType"]);
+            Assert.Same(change.SaleOrderChangeEntryList, change.SaleOrderChangeEntryList);
+            Assert.Same(second.SaleOrderChangeDeliPlanList, second.SaleOrderChangeDeliPlanList);
         }
     }
 }

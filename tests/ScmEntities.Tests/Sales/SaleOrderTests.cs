@@ -34,10 +34,12 @@ namespace ScmEntities.Tests.Sales
         public void OrderWithCustomerOrgCurrencyTwoLinesPlansFinanceAndDiscounts()
         {
             DynamicObject head = new DynamicObject(OrderTypes.Head);
-            SaleOrder order = new SaleOrder(new EntityRows.FormModel(), head) { BillNo = "SO-01", CustId_Id = 20, SaleOrgId_Id = 1 };
+            EntityRows.FormModel model = new EntityRows.FormModel();
+            SaleOrder order = new SaleOrder(model, head) { BillNo = "SO-01", CustId_Id = 20, SaleOrgId_Id = 1 };
             SaleOrder.CustIdProperty.SetValue(head, EntityRows.Keyed(OrderTypes.Customer, SaleOrder.BD_CUSTOMER.IdProperty, 20L));
             SaleOrder.SaleOrgIdProperty.SetValue(head, EntityRows.Keyed(OrderTypes.Org, SaleOrder.Organization.IdProperty, 1L));
             Assert.Equal(("SO-01", 20L, 20L, 1L), (order.BillNo, order.CustId.Id, order.CustId_Id, order.SaleOrgId.Id));
+            Assert.Null(order.SalerId);
 
             DynamicObject finance = new DynamicObject(OrderTypes.Finance);
             SaleOrder.SaleOrderFinance.SettleCurrIdProperty.SetValue(finance, EntityRows.Keyed(OrderTypes.Currency, SaleOrder.BD_CURRENCY.IdProperty, 7L));
@@ -65,6 +67,10 @@ namespace ScmEntities.Tests.Sales
             Assert.Equal((7L, 1m, true), (order.SaleOrderFinanceList[0].SettleCurrId.Id, order.SaleOrderFinanceList[0].ExchangeRate, order.SaleOrderFinanceList[0].IsIncludedTax));
             Assert.Equal(30m, order.SaleOrderPlanList[0].RecAdvanceRate);
             Assert.Equal(3m, ((DynamicObjectCollection)head["SaleOrderEntry"])[0]["Qty"]);
+            // Child views are built once and cached; the line collection hands its rows the form model.
+            Assert.Same(order.SaleOrderEntryList, order.SaleOrderEntryList);
+            Assert.Same(second.Discount_DetailList, second.Discount_DetailList);
+            Assert.Same(model, second.Model);
         }
 
         [Fact]
