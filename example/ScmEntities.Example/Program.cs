@@ -57,8 +57,17 @@ namespace ScmEntities.Example
             // One control scope (customer within the sale org) with two check items: the credit
             // amount, held against the customer, and the overdue days, held against the salesman.
             CreditExcessive credit = new CreditExcessive(1, "SAL_SaleOrder", "BT1", sale.BillNo, new DateTime(2026, 12, 25), sale.SaleOrgId_Id, 1, 2, "0", total);
-            credit.AddCtrlScopeObject(new ExcessiveArgs { IsCheckPoint = true, IsCtrlCreditBySrcBill = true, CtrlScope = "3", OrgId = sale.SaleOrgId_Id, ObjectTypeIntensity = "0", ObjectCtrlIntensity = "0", ObjectType = "BD_Customer", ObjectId = sale.CustId_Id, CustomerId = sale.CustId_Id, CreditStatus = "A", ControlLevel = "2", CheckCreditAmount = true, CreditAmount = 1000m, OccupyCredit = 800m, BillAmount = total, ExchangeRate = 1m, CurrencyId = 1 });
-            credit.AddCtrlScopeObject(new ExcessiveArgs { IsCheckPoint = true, IsCtrlCreditBySrcBill = true, CtrlScope = "3", OrgId = sale.SaleOrgId_Id, ObjectTypeIntensity = "0", ObjectCtrlIntensity = "0", ObjectType = "BD_Saler", ObjectId = 9, CustomerId = sale.CustId_Id, CreditStatus = "A", ControlLevel = "1", CheckOverDays = true, OverDays = 30, OccupyOverDays = 45, BillAmount = total, ExchangeRate = 1m, CurrencyId = 1 });
+            ExcessiveArgs CheckItem(string objectType, long objectId, string controlLevel) => new ExcessiveArgs { IsCheckPoint = true, IsCtrlCreditBySrcBill = true, CtrlScope = "3", OrgId = sale.SaleOrgId_Id, ObjectTypeIntensity = "0", ObjectCtrlIntensity = "0", ObjectType = objectType, ObjectId = objectId, CustomerId = sale.CustId_Id, CreditStatus = "A", ControlLevel = controlLevel, BillAmount = total, ExchangeRate = 1m, CurrencyId = 1 };
+            ExcessiveArgs amountItem = CheckItem("BD_Customer", sale.CustId_Id, "2");
+            amountItem.CheckCreditAmount = true;
+            amountItem.CreditAmount = 1000m;
+            amountItem.OccupyCredit = 800m;
+            ExcessiveArgs overdueItem = CheckItem("BD_Saler", 9, "1");
+            overdueItem.CheckOverDays = true;
+            overdueItem.OverDays = 30;
+            overdueItem.OccupyOverDays = 45;
+            credit.AddCtrlScopeObject(amountItem);
+            credit.AddCtrlScopeObject(overdueItem);
             Console.WriteLine($"Credit: exceeds {credit.IsExcessive}, control level {credit.AlarmType}, over amount {credit.CreditOverAmount}, over days {credit.CreditOverDays}");
             foreach (CreditExceptionInfo row in credit.GetExceptionInfo())
             {

@@ -73,10 +73,11 @@ namespace ScmEntities.Tests.Sales
             Assert.Same(model, second.Model);
         }
 
+        private static SimplePropertyAttribute Column(DynamicProperty property) => ((SimpleProperty)property).Attributes.OfType<SimplePropertyAttribute>().Single();
+
         [Fact]
         public void EntryColumnsCarryTheirTableGroupAndStringFlags()
         {
-            SimplePropertyAttribute Column(DynamicProperty property) => ((SimpleProperty)property).Attributes.OfType<SimplePropertyAttribute>().Single();
             SimplePropertyAttribute deliveryControl = Column(SaleOrder.SaleOrderEntry.DeliveryControlProperty);
             SimplePropertyAttribute lockFlag = Column(SaleOrder.SaleOrderEntry.FLOCKFLAGProperty);
             SimplePropertyAttribute quantity = Column(SaleOrder.SaleOrderEntry.DeliQtyProperty);
@@ -97,7 +98,7 @@ namespace ScmEntities.Tests.Sales
             Assert.Equal(0L, rateType.Digits);
             SaleOrder.BD_RATETYPE.DigitsProperty.SetValue(rateType.DataEntity, 4L);
             Assert.Equal(4L, rateType.Digits);
-            Assert.Equal("FRATETYPEID", ((SimpleProperty)SaleOrder.BD_RATETYPE.IdProperty).Attributes.OfType<SimplePropertyAttribute>().Single().Alias);
+            Assert.Equal("FRATETYPEID", Column(SaleOrder.BD_RATETYPE.IdProperty).Alias);
             Assert.Null(new SaleOrder.BD_SALCLAUSE(new DynamicObject(OrderTypes.Clause)).FClauseContent);
         }
     }
