@@ -28,7 +28,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Credit
         /// <summary>
         /// 主键
         /// </summary>
-        public static readonly Kingdee.BOS.Orm.Metadata.DataEntity.DynamicProperty IdProperty = DynamicType.RegisterSimpleProperty("Id", typeof(System.String), null, false, new object[] { new Kingdee.BOS.Orm.DataEntity.SimplePropertyAttribute(true) { Alias = "FId" } });
+        public static readonly Kingdee.BOS.Orm.Metadata.DataEntity.DynamicProperty IdProperty = DynamicType.RegisterSimpleProperty("Id", typeof(System.Int64), null, false, new object[] { new Kingdee.BOS.Orm.DataEntity.SimplePropertyAttribute(true) { Alias = "FId" } });
         /// <summary>
         /// 适用单据
         /// </summary>

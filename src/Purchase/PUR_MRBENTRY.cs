@@ -190,6 +190,25 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             public static readonly DynamicProperty PurCostProperty;
             public static readonly DynamicProperty PurCostEntryListProperty;
             private DynamicObjectViewCollection<PurCostEntry> _PurCostEntryList;
+
+            public DynamicObjectViewCollection<PUR_MRBENTRY_TAX> PUR_MRBENTRY_TAXList
+            {
+                get
+                {
+                    this._PUR_MRBENTRY_TAXList = (this._PUR_MRBENTRY_TAXList ?? new DynamicObjectViewCollection<PUR_MRBENTRY_TAX>((DynamicObjectCollection)PUR_MRBENTRY_TAXListProperty.GetValue(DataEntity)));
+                    return this._PUR_MRBENTRY_TAXList;
+                }
+            }
+
+            public DynamicObjectViewCollection<PurCostEntry> PurCostEntryList
+            {
+                get
+                {
+                    this._PurCostEntryList = (this._PurCostEntryList ?? new DynamicObjectViewCollection<PurCostEntry>((DynamicObjectCollection)PurCostEntryListProperty.GetValue(DataEntity)));
+                    return this._PurCostEntryList;
+                }
+            }
+
             public static readonly DynamicProperty REPLENISHEXCLTAXAMTProperty;
             public static readonly DynamicProperty REPLENISHINCLTAXAMTProperty;
             public static readonly DynamicProperty REPLENISHQTYProperty;

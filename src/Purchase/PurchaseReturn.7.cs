@@ -434,6 +434,22 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             public MaterialBase(DynamicObject obj) : base(obj)
             {
             }
+
+            static MaterialBase()
+            {
+                DynamicObjectType type = PurchaseReturn.MaterialBaseType;
+                BaseUnitIdProperty = type.RegisterComplexProperty("BaseUnitId", PurchaseReturn.BD_UNITType, false, new DbIgnoreAttribute());
+                BaseUnitId_IdProperty = type.RegisterSimpleProperty("BaseUnitId_Id", typeof(long), null, false, new SimplePropertyAttribute() { Alias = "FBASEUNITID" });
+                CategoryIDProperty = type.RegisterComplexProperty("CategoryID", PurchaseReturn.BD_MATERIALCATEGORYType, false, new DbIgnoreAttribute());
+                CategoryID_IdProperty = type.RegisterSimpleProperty("CategoryID_Id", typeof(long), null, false, new SimplePropertyAttribute() { Alias = "FCATEGORYID" });
+                ErpClsIDProperty = type.RegisterSimpleProperty("ErpClsID", typeof(string), null, false, new SimplePropertyAttribute() { Alias = "FERPCLSID" });
+                IsAssetProperty = type.RegisterSimpleProperty("IsAsset", typeof(bool), null, false, new SimplePropertyAttribute() { Alias = "FISASSET", DbType = DbType.StringFixedLength });
+                IsInventoryProperty = type.RegisterSimpleProperty("IsInventory", typeof(bool), null, false, new SimplePropertyAttribute() { Alias = "FISINVENTORY", DbType = DbType.StringFixedLength });
+                IsPurchaseProperty = type.RegisterSimpleProperty("IsPurchase", typeof(bool), null, false, new SimplePropertyAttribute() { Alias = "FISPURCHASE", DbType = DbType.StringFixedLength });
+                IsSubContractProperty = type.RegisterSimpleProperty("IsSubContract", typeof(bool), null, false, new SimplePropertyAttribute() { Alias = "FISSUBCONTRACT", DbType = DbType.StringFixedLength });
+                TaxTypeProperty = type.RegisterComplexProperty("TaxType", PurchaseReturn.BOS_ASSISTANTDATA_SELECTType, false, new DbIgnoreAttribute());
+                TaxType_IdProperty = type.RegisterSimpleProperty("TaxType_Id", typeof(string), null, false, new SimplePropertyAttribute() { Alias = "FTAXTYPE" });
+            }
         }
     }
 }

@@ -46,15 +46,15 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
 				return obj==null? null: new SupplierFinance(obj);
 			}
 
-			public ReceiveBill.BOS_ASSISTANTDATA_SELECT FTaxType => (ReceiveBill.BOS_ASSISTANTDATA_SELECT)FTaxTypeProperty.GetValue(this.DataEntity);
+			public ReceiveBill.BOS_ASSISTANTDATA_SELECT FTaxType => (ReceiveBill.BOS_ASSISTANTDATA_SELECT)(DynamicObject)FTaxTypeProperty.GetValue(this.DataEntity);
 			public string FTaxType_Id => (string)FTaxType_IdProperty.GetValue(this.DataEntity);
-			public ReceiveBill.BD_PaymentCondition PayCondition => (ReceiveBill.BD_PaymentCondition)PayConditionProperty.GetValue(this.DataEntity);
+			public ReceiveBill.BD_PaymentCondition PayCondition => (ReceiveBill.BD_PaymentCondition)(DynamicObject)PayConditionProperty.GetValue(this.DataEntity);
 			/// <summary>
 			/// The cast unboxes, so the stored value must be a boxed long; a null value would throw
 			/// here rather than read as zero.
 			/// </summary>
 			public long PayCondition_Id => (long)PayCondition_IdProperty.GetValue(this.DataEntity);
-			public ReceiveBill.BD_Currency PayCurrencyId => (ReceiveBill.BD_Currency)PayCurrencyIdProperty.GetValue(this.DataEntity);
+			public ReceiveBill.BD_Currency PayCurrencyId => (ReceiveBill.BD_Currency)(DynamicObject)PayCurrencyIdProperty.GetValue(this.DataEntity);
 			public long PayCurrencyId_Id => (long)PayCurrencyId_IdProperty.GetValue(this.DataEntity);
 		}
 
@@ -90,7 +90,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
 			public string Contact => (string)ContactProperty.GetValue(this.DataEntity);
 			public string Name => (string)NameProperty.GetValue(this.DataEntity);
 			public string Number => (string)NumberProperty.GetValue(this.DataEntity);
-			public ReceiveBill.BD_Currency SettlementCurrId => (ReceiveBill.BD_Currency)SettlementCurrIdProperty.GetValue(this.DataEntity);
+			public ReceiveBill.BD_Currency SettlementCurrId => (ReceiveBill.BD_Currency)(DynamicObject)SettlementCurrIdProperty.GetValue(this.DataEntity);
 			public long SettlementCurrId_Id => (long)SettlementCurrId_IdProperty.GetValue(this.DataEntity);
 		}
 
@@ -227,7 +227,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
 			/// collection from DataEntity, and every later read returns that wrapper.
 			/// </summary>
 			public DynamicObjectViewCollection<ReceiveBill.BD_WHYENTRY> BD_WHYENTRYList { get{ return _BD_WHYENTRYList = _BD_WHYENTRYList ?? new DynamicObjectViewCollection<ReceiveBill.BD_WHYENTRY>((DynamicObjectCollection)BD_WHYENTRYListProperty.GetValue(this.DataEntity));} }
-			public ReceiveBill.BD_Department DEPTID => (ReceiveBill.BD_Department)DEPTIDProperty.GetValue(this.DataEntity);
+			public ReceiveBill.BD_Department DEPTID => (ReceiveBill.BD_Department)(DynamicObject)DEPTIDProperty.GetValue(this.DataEntity);
 			public long DEPTID_Id => (long)DEPTID_IdProperty.GetValue(this.DataEntity);
 			/// <summary>
 			/// The cast unboxes to long, so the FID value must be present as a boxed long when this

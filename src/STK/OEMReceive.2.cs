@@ -275,7 +275,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
             ///</summary>
             public ASSISTANTDATAENTRYSELECT F100001
             {
-                get { return ((ASSISTANTDATAENTRYSELECT)F100001Property.GetValue(this.DataEntity)); }
+                get { return ((ASSISTANTDATAENTRYSELECT)(DynamicObject)F100001Property.GetValue(this.DataEntity)); }
                 // Stores the wrapped DynamicObject rather than the view itself, and a null view
                 // clears the reference. This does not assign F100001_Id; that key is a separate
                 // property.
@@ -298,7 +298,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
             ///</summary>
             public ASSISTANTDATAENTRYSELECT F100002
             {
-                get { return ((ASSISTANTDATAENTRYSELECT)F100002Property.GetValue(this.DataEntity)); }
+                get { return ((ASSISTANTDATAENTRYSELECT)(DynamicObject)F100002Property.GetValue(this.DataEntity)); }
                 // Same pattern as F100001: the underlying DataEntity is stored, and null clears
                 // the reference without touching F100002_Id.
                 set { F100002Property.SetValue(this.DataEntity, value == null ? null : value.DataEntity); }

@@ -29,6 +29,7 @@ namespace ScmEntities.Tests.Credit
             Assert.Equal("SAL_SaleOrder", setting.DataEntity["BillFormId"]);
             Assert.Equal("FSaleOrgId", setting.DataEntity["SaleOrgId"]);
             Assert.Null(setting.IsForUpdate);
+            Assert.Equal(0L, new CreditSetting().Id);
 
             CreditSetting converted = setting.DataEntity;
             Assert.Same(setting.DataEntity, converted.DataEntity);

@@ -23,6 +23,9 @@ namespace ScmEntities.Tests.Purchase
             public static DynamicObjectType PriceListRow => PriceListType;
             public static DynamicObjectType CostLine => PurCostEntryType;
             public static DynamicObjectType PriceSupplier => BD_SupplierType;
+            public static DynamicObjectType TaxLine => PUR_MRBENTRY_TAXType;
+            public static DynamicObjectType MaterialBaseRow => MaterialBaseType;
+            public static DynamicObjectType BaseUnit => BD_UNITType;
         }
 
         [Fact]
@@ -51,6 +54,24 @@ namespace ScmEntities.Tests.Purchase
             DynamicObjectCollection lines = (DynamicObjectCollection)head["PUR_MRBENTRY"];
             Assert.Equal((51L, 8m, 2.5m), (lines[1]["MATERIALID_Id"], lines[1]["RMREALQTY"], lines[1]["Price"]));
             Assert.Equal(51L, new PurchaseReturn.MATERIAL((DynamicObject)lines[1]["MATERIALID"]).Id);
+
+            // A line's tax and cost rows, and the base row of its material.
+            DynamicObject taxRow = new DynamicObject(ReturnTypes.TaxLine);
+            PurchaseReturn.PUR_MRBENTRY_TAX.TaxAmountProperty.SetValue(taxRow, 1.3m);
+            second.PUR_MRBENTRY_TAXList.Add(new PurchaseReturn.PUR_MRBENTRY_TAX(taxRow));
+            second.PurCostEntryList.Add(new PurchaseReturn.PurCostEntry(new DynamicObject(ReturnTypes.CostLine)) { CostAmount = 5m });
+            Assert.Same(second.PUR_MRBENTRY_TAXList, second.PUR_MRBENTRY_TAXList);
+            Assert.Equal((1.3m, 5m), (second.PUR_MRBENTRY_TAXList[0].TaxAmount, second.PurCostEntryList[0].CostAmount));
+            Assert.Same(taxRow, ((DynamicObjectCollection)lines[1]["PUR_MRBENTRY_TAX"])[0]);
+
+            DynamicObject baseRow = new DynamicObject(ReturnTypes.MaterialBaseRow);
+            PurchaseReturn.MATERIAL material = (DynamicObject)lines[1]["MATERIALID"];
+            material.MaterialBaseList.Add(new PurchaseReturn.MaterialBase(baseRow));
+            baseRow["ErpClsID"] = "1";
+            baseRow["IsInventory"] = true;
+            baseRow["BaseUnitId"] = EntityRows.Keyed(ReturnTypes.BaseUnit, PurchaseReturn.BD_UNIT.IdProperty, 9L);
+            PurchaseReturn.MaterialBase materialBase = material.MaterialBaseList[0];
+            Assert.Equal(("1", true, false, 9L), (materialBase.ErpClsID, materialBase.IsInventory, materialBase.IsAsset, materialBase.BaseUnitId.Id));
         }
 
         [Fact]

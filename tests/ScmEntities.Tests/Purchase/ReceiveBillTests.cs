@@ -20,6 +20,12 @@ namespace ScmEntities.Tests.Purchase
             public static DynamicObjectType StockOrg => OrganizationType;
             public static DynamicObjectType MaterialRow => MATERIALType;
             public static DynamicObjectType UnitRow => UNITType;
+            public static DynamicObjectType SupplierLocationRow => SupplierLocationType;
+            public static DynamicObjectType Assistant => BOS_ASSISTANTDATA_SELECTType;
+            public static DynamicObjectType PayCondition => BD_PaymentConditionType;
+            public static DynamicObjectType Currency => BD_CurrencyType;
+            public static DynamicObjectType Workers => V_BD_WAREHOUSEWORKERSType;
+            public static DynamicObjectType Department => BD_DepartmentType;
         }
 
         [Fact]
@@ -33,6 +39,10 @@ namespace ScmEntities.Tests.Purchase
 
             Assert.Equal(("RCV-01", 300L, 1L), (bill.BillNo, bill.SupplierId.Id, bill.StockOrgId.Id));
             Assert.Equal((300L, 1L), (head["SupplierId_Id"], head["StockOrgId_Id"]));
+            DynamicObject receiver = new DynamicObject(ReceiveTypes.Workers);
+            ReceiveBill.V_BD_WAREHOUSEWORKERS.DEPTIDProperty.SetValue(receiver, EntityRows.Keyed(ReceiveTypes.Department, ReceiveBill.BD_Department.IdProperty, 12L));
+            ReceiveBill.ReceiverIdProperty.SetValue(head, receiver);
+            Assert.Equal(12L, bill.ReceiverId.DEPTID.Id);
 
             for (int i = 0; i < 2; i++)
             {
@@ -62,10 +72,18 @@ namespace ScmEntities.Tests.Purchase
             DynamicObject financeRow = new DynamicObject(ReceiveTypes.SupplierFinanceRow);
             ReceiveBill.SupplierFinance.PayCurrencyId_IdProperty.SetValue(financeRow, 2L);
             ReceiveBill.SupplierFinance.FTaxType_IdProperty.SetValue(financeRow, "VAT");
+            ReceiveBill.SupplierFinance.FTaxTypeProperty.SetValue(financeRow, EntityRows.Keyed(ReceiveTypes.Assistant, ReceiveBill.BOS_ASSISTANTDATA_SELECT.IdProperty, "VAT"));
+            ReceiveBill.SupplierFinance.PayConditionProperty.SetValue(financeRow, EntityRows.Keyed(ReceiveTypes.PayCondition, ReceiveBill.BD_PaymentCondition.IdProperty, 4L));
+            ReceiveBill.SupplierFinance.PayCurrencyIdProperty.SetValue(financeRow, EntityRows.Keyed(ReceiveTypes.Currency, ReceiveBill.BD_Currency.IdProperty, 2L));
+            DynamicObject location = new DynamicObject(ReceiveTypes.SupplierLocationRow);
+            ReceiveBill.SupplierLocation.SettlementCurrIdProperty.SetValue(location, EntityRows.Keyed(ReceiveTypes.Currency, ReceiveBill.BD_Currency.IdProperty, 1L));
             DynamicObject supplier = new DynamicObject(ReceiveTypes.SupplierRow);
             ReceiveBill.Supplier view = supplier;
             view.SupplierFinanceList.Add(new ReceiveBill.SupplierFinance(financeRow));
-            Assert.Equal((2L, "VAT"), (view.SupplierFinanceList[0].PayCurrencyId_Id, view.SupplierFinanceList[0].FTaxType_Id));
+            view.SupplierLocationList.Add(new ReceiveBill.SupplierLocation(location));
+            ReceiveBill.SupplierFinance finance = view.SupplierFinanceList[0];
+            Assert.Equal((2L, "VAT"), (finance.PayCurrencyId_Id, finance.FTaxType_Id));
+            Assert.Equal(("VAT", 4L, 2L, 1L), (finance.FTaxType.Id, finance.PayCondition.Id, finance.PayCurrencyId.Id, view.SupplierLocationList[0].SettlementCurrId.Id));
             Assert.Null((ReceiveBill.SupplierFinance)(DynamicObject)null);
         }
     }

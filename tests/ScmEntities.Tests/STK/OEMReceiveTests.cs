@@ -20,6 +20,8 @@ namespace ScmEntities.Tests.STK
             public static DynamicObjectType ConvertRate => UNITCONVERTRATEType;
             public static DynamicObjectType Workers => V_BD_WAREHOUSEWORKERSType;
             public static DynamicObjectType WorkerEntry => BD_WHYENTRYType;
+            public static DynamicObjectType AuxRow => BD_FLEXSITEMDETAILVType;
+            public static DynamicObjectType AssistantRow => ASSISTANTDATAENTRYSELECTType;
         }
 
         [Fact]
@@ -40,6 +42,12 @@ namespace ScmEntities.Tests.STK
             OEMReceive.OEMReceiveEntry second = bill.OEMReceiveEntryList[1];
             Assert.Equal((2, 51L, 9L, 6m), (second.Seq, second.MaterialId.Id, second.BaseUnitId.Id, second.ReceiveQty));
             Assert.Equal(3m, ((DynamicObjectCollection)head["OEMReceiveEntry"])[0]["ReceiveQty"]);
+
+            // The line's auxiliary property holds its two assistant-data values as linked rows.
+            second.AuxPropId = new DynamicObject(ReceiveTypes.AuxRow);
+            second.AuxPropId.F100001 = new OEMReceive.ASSISTANTDATAENTRYSELECT(new DynamicObject(ReceiveTypes.AssistantRow)) { FNumber = "note" };
+            second.AuxPropId.F100002 = new OEMReceive.ASSISTANTDATAENTRYSELECT(new DynamicObject(ReceiveTypes.AssistantRow)) { FNumber = "grade A" };
+            Assert.Equal(("note", "grade A"), (second.AuxPropId.F100001.FNumber, second.AuxPropId.F100002.FNumber));
 
             bill.SubHeadEntityList.Add(new OEMReceive.SubHeadEntity(new DynamicObject(ReceiveTypes.SubHead)) { SubQty = 6m, SubMaterialId_Id = 51 });
             Assert.Equal((6m, 51L), (bill.SubHeadEntityList[0].SubQty, bill.SubHeadEntityList[0].SubMaterialId_Id));
