@@ -53,7 +53,8 @@ namespace ScmEntities.Tests.Purchase
             Assert.Equal((9L, 9L, 20m, 8m), (second.FUnitID.Id, second.FUnitID_Id, second.Amount, second.AUXUNITQTY));
             DynamicObjectCollection lines = (DynamicObjectCollection)head["PUR_MRBENTRY"];
             Assert.Equal((51L, 8m, 2.5m), (lines[1]["MATERIALID_Id"], lines[1]["RMREALQTY"], lines[1]["Price"]));
-            Assert.Equal(51L, new PurchaseReturn.MATERIAL((DynamicObject)lines[1]["MATERIALID"]).Id);
+            PurchaseReturn.MATERIAL material = (DynamicObject)lines[1]["MATERIALID"];
+            Assert.Equal(51L, material.Id);
 
             // A line's tax and cost rows, and the base row of its material.
             DynamicObject taxRow = new DynamicObject(ReturnTypes.TaxLine);
@@ -65,7 +66,6 @@ namespace ScmEntities.Tests.Purchase
             Assert.Same(taxRow, ((DynamicObjectCollection)lines[1]["PUR_MRBENTRY_TAX"])[0]);
 
             DynamicObject baseRow = new DynamicObject(ReturnTypes.MaterialBaseRow);
-            PurchaseReturn.MATERIAL material = (DynamicObject)lines[1]["MATERIALID"];
             material.MaterialBaseList.Add(new PurchaseReturn.MaterialBase(baseRow));
             baseRow["ErpClsID"] = "1";
             baseRow["IsInventory"] = true;
