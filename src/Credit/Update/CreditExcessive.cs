@@ -288,13 +288,13 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Credit.Update
         {
             if (CreditExcessive.controlLevelStrength == null)
             {
-                CreditExcessive.controlLevelStrength = new Dictionary<string, int>();
-                CreditExcessive.controlLevelStrength.Add("1", 1);
-                CreditExcessive.controlLevelStrength.Add("3", 2);
-                CreditExcessive.controlLevelStrength.Add("2", 3);
-                CreditExcessive.controlLevelStrength.Add("4", 4);
-                CreditExcessive.controlLevelStrength.Add("5", 5);
-
+                Dictionary<string, int> levelTable = new Dictionary<string, int>();
+                levelTable.Add("1", 1);
+                levelTable.Add("3", 2);
+                levelTable.Add("2", 3);
+                levelTable.Add("4", 4);
+                levelTable.Add("5", 5);
+                CreditExcessive.controlLevelStrength = levelTable;
             }
             if (CreditExcessive.controlLevelStrength.ContainsKey(convalue))
             {
@@ -315,10 +315,11 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Credit.Update
         {
             if (CreditExcessive.ctrlScopeStrength == null)
             {
-                CreditExcessive.ctrlScopeStrength = new Dictionary<string, int>();
-                CreditExcessive.ctrlScopeStrength.Add("1", 1);
-                CreditExcessive.ctrlScopeStrength.Add("2", 2);
-                CreditExcessive.ctrlScopeStrength.Add("3", 3);
+                Dictionary<string, int> scopeTable = new Dictionary<string, int>();
+                scopeTable.Add("1", 1);
+                scopeTable.Add("2", 2);
+                scopeTable.Add("3", 3);
+                CreditExcessive.ctrlScopeStrength = scopeTable;
             }
             if (CreditExcessive.ctrlScopeStrength.ContainsKey(convalue))
             {
@@ -339,13 +340,14 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Credit.Update
         {
             if (CreditExcessive.objectTypeStrength == null)
             {
-                CreditExcessive.objectTypeStrength = new Dictionary<string, int>();
-                CreditExcessive.objectTypeStrength.Add("ORG_Organizations", 1);
-                CreditExcessive.objectTypeStrength.Add("BD_Department", 2);
-                CreditExcessive.objectTypeStrength.Add("BD_SaleGroup", 3);
-                CreditExcessive.objectTypeStrength.Add("BD_Saler", 4);
-                CreditExcessive.objectTypeStrength.Add("BD_GroupCustomer", 5);
-                CreditExcessive.objectTypeStrength.Add("BD_Customer", 6);
+                Dictionary<string, int> typeTable = new Dictionary<string, int>();
+                typeTable.Add("ORG_Organizations", 1);
+                typeTable.Add("BD_Department", 2);
+                typeTable.Add("BD_SaleGroup", 3);
+                typeTable.Add("BD_Saler", 4);
+                typeTable.Add("BD_GroupCustomer", 5);
+                typeTable.Add("BD_Customer", 6);
+                CreditExcessive.objectTypeStrength = typeTable;
             }
             if (CreditExcessive.objectTypeStrength.ContainsKey(convalue))
             {
