@@ -300,7 +300,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
                     }
                     set
                     {
-                        this.SetValue(BillCostAmount_LCProperty,"FBilCostAmount_LC",this.DataEntity,value);
+                        this.SetValue(BillCostAmount_LCProperty,"FBillCostAmount_LC",this.DataEntity,value);
                     }
                 }
                 /// <summary>
