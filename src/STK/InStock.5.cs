@@ -74,10 +74,8 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
                 }
                 set
                 {
-                    // The key is passed exactly as spelled here, "FContractlNo", so code that
-                    // looks the field up by key must use this spelling and not the property name.
                     base.SetValue(ContractNOProperty,
-                        "FContractlNo", this.DataEntity, value);
+                        "FContractNo", this.DataEntity, value);
                 }
             }
             /// <summary>

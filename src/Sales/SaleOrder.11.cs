@@ -75,9 +75,8 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Sales
             {
                 // Unboxes as Int64, so the stored id must be a boxed long.
                 get { return (Int64)SettleOrgId_IdProperty.GetValue(this.DataEntity); }
-                // This id is the only writable form of the settlement organization, and its key is
-                // "FSettleOrgIds".
-                set { this.SetValue(SettleOrgId_IdProperty, "FSettleOrgIds", this.DataEntity, value); }
+                // This id is the only writable form of the settlement organization.
+                set { this.SetValue(SettleOrgId_IdProperty, "FSettleOrgId", this.DataEntity, value); }
             }
 
             /// <summary>
