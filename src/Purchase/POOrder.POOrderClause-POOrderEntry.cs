@@ -28,7 +28,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
         #region 
         public partial class POOrderClause: Kingdee.BOS.Core.Util.IdView
         {
-#if REPEATED_MEMBERS // these members stand in POOrder.8.cs, which is built; the static constructor below is built
+#if REPEATED_MEMBERS // these members stand in POOrder.MaterialPurchase-POOrderClause.cs, which is built; the static constructor below is built
             #region
 
             /// <summary>
