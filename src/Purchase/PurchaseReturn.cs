@@ -24,7 +24,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
     /// </summary>
     public partial class PurchaseReturn : IdView
     {
-#if REPEATED_MEMBERS // these types and descriptors stand in PurchaseReturn.3.cs, whose static constructor registers them
+#if REPEATED_MEMBERS // these types and descriptors stand in PurchaseReturn.Registration.cs, whose static constructor registers them
         #region Const Values.
         //表单实体
         protected static readonly DynamicObjectType PurchaseReturnType;
