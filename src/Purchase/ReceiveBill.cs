@@ -38,7 +38,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
     /// </summary>
     public partial class ReceiveBill : IdView
     {
-#if REPEATED_MEMBERS // these types and descriptors stand in ReceiveBill.2.cs, whose static constructor registers them
+#if REPEATED_MEMBERS // these types and descriptors stand in ReceiveBill.Registration.cs, whose static constructor registers them
         /// <summary>
         /// Static metadata types, one per entity type this record and its lines can link to. Being
         /// static, they are shared by every ReceiveBill instance. Being readonly, they can be

@@ -268,7 +268,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             }
         }
 
-#if REPEATED_MEMBERS // this class stands whole in ReceiveBill.13.cs, whose descriptors are registered
+#if REPEATED_MEMBERS // this class stands whole in ReceiveBill.SupplierFinance-V_BD_WAREHOUSEWORKERS.cs, whose descriptors are registered
         public partial class SupplierFinance : IdView
         {
             /// <summary>
