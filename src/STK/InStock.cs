@@ -18,7 +18,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK {
         /// assigned during type initialization. None of the accessors in this class reads them; the
         /// accessors work through the DynamicProperty fields instead.
         /// </summary>
-#if REPEATED_MEMBERS // these types and descriptors stand in InStock.2.cs, whose static constructor registers them
+#if REPEATED_MEMBERS // these types and descriptors stand in InStock.Registration.cs, whose static constructor registers them
         protected static readonly Kingdee.BOS.Orm.Metadata.DataEntity.DynamicObjectType InStockType;
         protected static readonly Kingdee.BOS.Orm.Metadata.DataEntity.DynamicObjectType BD_BUYERType;
         protected static readonly Kingdee.BOS.Orm.Metadata.DataEntity.DynamicObjectType BD_CURRENCYType;

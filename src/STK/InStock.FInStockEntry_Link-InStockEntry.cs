@@ -105,7 +105,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 		/// <summary>物料|明细</summary>
 		public partial class InStockEntry : Kingdee.BOS.Core.Util.IdView
 		{
-#if REPEATED_MEMBERS // these descriptors stand in InStock.6.cs, which registers them
+#if REPEATED_MEMBERS // these descriptors stand in InStock.InStockEntry.Registration.cs, which registers them
 			/// <summary>总金额属性</summary>
 			public static readonly Kingdee.BOS.Orm.Metadata.DataEntity.DynamicProperty AllAmountProperty;
 			/// <summary>总金额(本位币)属性</summary>
