@@ -29,7 +29,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
         /// <summary>
         /// 物料明细
         /// </summary>
-#if REPEATED_MEMBERS // this class stands whole in OEMReceive.7.cs, with its constructors and conversion
+#if REPEATED_MEMBERS // this class stands whole in OEMReceive.ORG_Organizations-SubHeadEntity.cs, with its constructors and conversion
         public partial class SubHeadEntity : IdView
         {
             /// <summary>
