@@ -111,7 +111,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Sales
             /// Most reference fields come in pairs: a descriptor for the referenced record, read as
             /// a view, and an _Id descriptor for its key alone.
             /// </summary>
-#if REPEATED_MEMBERS // registered in SaleOrder.6.cs
+#if REPEATED_MEMBERS // registered in SaleOrder.BD_CUSTOMER-BD_OperatorGroup.cs
             public static readonly DynamicProperty ADDRESSProperty;
             public static readonly DynamicProperty BD_CUSTCONTACTListProperty;
 #endif
@@ -120,11 +120,11 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Sales
             /// until that read.
             /// </summary>
             private DynamicObjectViewCollection<BD_CUSTCONTACT> _BD_CUSTCONTACTList;
-#if REPEATED_MEMBERS // registered in SaleOrder.6.cs
+#if REPEATED_MEMBERS // registered in SaleOrder.BD_CUSTOMER-BD_OperatorGroup.cs
             public static readonly DynamicProperty BD_CUSTLOCATIONListProperty;
 #endif
             private DynamicObjectViewCollection<BD_CUSTLOCATION> _BD_CUSTLOCATIONList;
-#if REPEATED_MEMBERS // registered in SaleOrder.6.cs
+#if REPEATED_MEMBERS // registered in SaleOrder.BD_CUSTOMER-BD_OperatorGroup.cs
             public static readonly DynamicProperty CorrespondOrgIdProperty;
             public static readonly DynamicProperty CorrespondOrgId_IdProperty;
             public static readonly DynamicProperty CustTypeIdProperty;
