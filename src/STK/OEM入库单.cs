@@ -1,7 +1,8 @@
 /*
  * The OEM receive bill's entry fields, each under the upper-case name of its wrapper property: a
  * field holds the entry-type property of that name (a collection under its name without "LIST"),
- * or null while the entry type has none, as before OEMReceive.6.cs registers them.
+ * or null while the entry type has none, as before OEMReceive.OEMReceiveEntry.Registration.cs
+ * registers them.
  */
 using System;
 using Kingdee.BOS.Orm.Metadata.DataEntity;
