@@ -31,7 +31,8 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
       #endregion
 
       #region Implicit Define
-      // The key of an assistant data entry; POOrder.BD_PURCLAUSE-BOS_ASSISTANTDATA_SELECT.cs declares IdProperty and reads it.
+      // The key of an assistant data entry; POOrder.BD_PURCLAUSE-BOS_ASSISTANTDATA_SELECT.cs
+      // declares IdProperty and reads it.
       static BOS_ASSISTANTDATA_SELECT()
       {
         IdProperty = BOS_ASSISTANTDATA_SELECTType.RegisterSimpleProperty("Id", typeof(string), null, false, new SimplePropertyAttribute(true) { Alias = "FEntryId" });

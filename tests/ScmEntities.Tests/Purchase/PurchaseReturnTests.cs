@@ -105,7 +105,8 @@ namespace ScmEntities.Tests.Purchase
         [Fact]
         public void DescriptorsAreThoseOfTheLastRegistration()
         {
-            // PurchaseReturn.Registration.cs registers the header, PriceList.cs registers the price list id again.
+            // PurchaseReturn.Registration.cs registers the header, PriceList.cs registers the price
+            // list id again.
             Assert.Same(PurchaseReturn.BillNoProperty, ReturnTypes.Head.GetProperty("BillNo"));
             Assert.Same(PurchaseReturn.PUR_MRBENTRYListProperty, ReturnTypes.Head.GetProperty("PUR_MRBENTRY"));
             Assert.Same(PurchaseReturn.PriceList.IdProperty, ReturnTypes.PriceListRow.GetProperty("Id"));

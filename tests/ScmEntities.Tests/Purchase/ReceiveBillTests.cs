@@ -64,7 +64,8 @@ namespace ScmEntities.Tests.Purchase
         [Fact]
         public void EntryAndSupplierFinanceDescriptorsAreTheRegisteredOnes()
         {
-            // ReceiveBill.PUR_ReceiveEntry.ActlandQty-RejectQty.cs looks its descriptors up before ReceiveBill.PUR_ReceiveEntry.Registration.cs registers them.
+            // ReceiveBill.PUR_ReceiveEntry.ActlandQty-RejectQty.cs looks its descriptors up before
+            // ReceiveBill.PUR_ReceiveEntry.Registration.cs registers them.
             Assert.Same(ReceiveBill.PUR_ReceiveEntry.AmountProperty, ReceiveTypes.Line.GetProperty("Amount"));
             Assert.Same(ReceiveBill.PUR_ReceiveEntry.MaterialID_IdProperty, ReceiveTypes.Line.GetProperty("MaterialID_Id"));
             Assert.Same(ReceiveBill.SupplierIdProperty, ReceiveTypes.Head.GetProperty("SupplierId"));

@@ -43,7 +43,8 @@ namespace ScmEntities.Tests.STK
             InStock.BD_BUYER view = buyer;
             Assert.Equal((8L, 12L, 12L), (view.Id, view.DEPTID.Id, view.DEPTID_Id));
 
-            // InStock.FInStockEntry_Link-InStockEntry.cs declares the entry descriptors again; InStock.InStockEntry.Registration.cs's registrations are built.
+            // InStock.FInStockEntry_Link-InStockEntry.cs declares the entry descriptors again;
+            // InStock.InStockEntry.Registration.cs's registrations are built.
             Assert.Same(InStock.InStockEntry.RealQtyProperty, InStock.InStockEntryType.GetProperty("RealQty"));
             Assert.Same(InStock.InStockPurCost.CostIdProperty, InStock.InStockPurCostType.GetProperty("CostId"));
             Assert.Same(InStock.BillNoProperty, InStock.InStockType.GetProperty("BillNo"));

@@ -81,7 +81,8 @@ namespace ScmEntities.Tests.STK
         [Fact]
         public void EntryDescriptorsAreThoseOfTheStaticConstructor()
         {
-            // OEMReceive.OEMReceiveEntry.ActlandAuxQty-SrcSeqNo.cs first reads them by name, before OEMReceive.OEMReceiveEntry.Registration.cs registers them.
+            // OEMReceive.OEMReceiveEntry.ActlandAuxQty-SrcSeqNo.cs first reads them by name, before
+            // OEMReceive.OEMReceiveEntry.Registration.cs registers them.
             Assert.Same(OEMReceive.OEMReceiveEntry.ReceiveQtyProperty, ReceiveTypes.Line.GetProperty("ReceiveQty"));
             Assert.Same(OEMReceive.OEMReceiveEntry.STK_OEMRECEIVESERIALListProperty, ReceiveTypes.Line.GetProperty("STK_OEMRECEIVESERIAL"));
             Assert.Same(OEMReceive.SubHeadEntity.SubQtyProperty, ReceiveTypes.SubHead.GetProperty("SubQty"));

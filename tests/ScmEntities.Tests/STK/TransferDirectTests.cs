@@ -58,7 +58,8 @@ namespace ScmEntities.Tests.STK
             STK_TransferDirect.MaterialStock stock = view.MaterialStockList[0];
             Assert.Equal((30L, true), (stock.StockId.Id, stock.IsBatchManage));
 
-            // The descriptors looked up before registration are replaced by STK_TransferDirect.Registration.cs.
+            // The descriptors looked up before registration are replaced by
+            // STK_TransferDirect.Registration.cs.
             Assert.Same(STK_TransferDirect.BillNoProperty, TransferTypes.Head.GetProperty("BillNo"));
             Assert.Same(STK_TransferDirect.StockOrgId_IdProperty, TransferTypes.Head.GetProperty("StockOrgId_Id"));
         }
