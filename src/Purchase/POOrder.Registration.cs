@@ -193,7 +193,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             ApproveDateProperty = POOrderType.RegisterSimpleProperty(
                 "ApproveDate", 
                 typeof(Nullable<DateTime>), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FAPPROVEDATE"});
             // This is the object side of the approver pair. It is typed with UserType (alias
@@ -212,7 +212,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             ApproverId_IdProperty = POOrderType.RegisterSimpleProperty(
                 "ApproverId_Id", 
                 typeof(Int64), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FAPPROVERID"});
             // AssignSupplierId is the first of five header references typed with SupplierType
@@ -229,7 +229,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             AssignSupplierId_IdProperty = POOrderType.RegisterSimpleProperty(
                 "AssignSupplierId_Id", 
                 typeof(Int64), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FASSIGNSUPPLIERID"});
             // BillNo is a String in FBILLNO. This registration sets no format, length or
@@ -237,7 +237,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             BillNoProperty = POOrderType.RegisterSimpleProperty(
                 "BillNo", 
                 typeof(String), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FBILLNO"});
             // The bill type reference is typed with BILLTYPEType, which is built on NameNumberView
@@ -253,7 +253,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             BillTypeId_IdProperty = POOrderType.RegisterSimpleProperty(
                 "BillTypeId_Id", 
                 typeof(String), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FBILLTYPEID"});
             // BusinessType is kept as text in FBUSINESSTYPE. The registration imposes no list of
@@ -261,7 +261,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             BusinessTypeProperty = POOrderType.RegisterSimpleProperty(
                 "BusinessType", 
                 typeof(String), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FBUSINESSTYPE"});
             // CancelDate, CancellerId and CancelStatus make up the cancellation group: a nullable
@@ -269,7 +269,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             CancelDateProperty = POOrderType.RegisterSimpleProperty(
                 "CancelDate", 
                 typeof(Nullable<DateTime>), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FCANCELDATE"});
             // The canceller reference is typed with UserType and marked DbIgnoreAttribute. Its
@@ -282,7 +282,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             CancellerId_IdProperty = POOrderType.RegisterSimpleProperty(
                 "CancellerId_Id", 
                 typeof(Int64), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FCANCELLERID"});
             // CancelStatus is a String column, FCANCELSTATUS, whose values are not restricted by
@@ -290,7 +290,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             CancelStatusProperty = POOrderType.RegisterSimpleProperty(
                 "CancelStatus", 
                 typeof(String), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FCANCELSTATUS"});
             // ChangeDate, ChangeReason and ChangerId make up the change group. ChangeDate is
@@ -298,14 +298,14 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             ChangeDateProperty = POOrderType.RegisterSimpleProperty(
                 "ChangeDate", 
                 typeof(Nullable<DateTime>), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FCHANGEDATE"});
             // ChangeReason is free text in FCHANGEREASON. No length is given here.
             ChangeReasonProperty = POOrderType.RegisterSimpleProperty(
                 "ChangeReason", 
                 typeof(String), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FCHANGEREASON"});
             // The changer reference uses UserType and is paired with the Int64 key in FCHANGERID.
@@ -317,7 +317,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             ChangerId_IdProperty = POOrderType.RegisterSimpleProperty(
                 "ChangerId_Id", 
                 typeof(Int64), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FCHANGERID"});
             // ChargeId is a supplier reference, not a user one: it is typed with SupplierType and
@@ -330,7 +330,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             ChargeId_IdProperty = POOrderType.RegisterSimpleProperty(
                 "ChargeId_Id", 
                 typeof(Int64), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FCHARGEID"});
             // CloseDate, CloserId and CloseStatus mirror the cancellation group field for field,
@@ -338,7 +338,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             CloseDateProperty = POOrderType.RegisterSimpleProperty(
                 "CloseDate", 
                 typeof(Nullable<DateTime>), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FCLOSEDATE"});
             // The closer reference uses UserType, with no column of its own.
@@ -350,13 +350,13 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             CloserId_IdProperty = POOrderType.RegisterSimpleProperty(
                 "CloserId_Id", 
                 typeof(Int64), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FCLOSERID"});
             CloseStatusProperty = POOrderType.RegisterSimpleProperty(
                 "CloseStatus", 
                 typeof(String), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FCLOSESTATUS"});
             // CorrespondOrgId and PurchaseOrgId both use OrganizationType rather than
@@ -372,7 +372,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             CorrespondOrgId_IdProperty = POOrderType.RegisterSimpleProperty(
                 "CorrespondOrgId_Id", 
                 typeof(Int64), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FCORRESPONDORGID"});
             // CreateDate and ModifyDate are both nullable DateTime. The registration gives neither
@@ -380,7 +380,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             CreateDateProperty = POOrderType.RegisterSimpleProperty(
                 "CreateDate", 
                 typeof(Nullable<DateTime>), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FCREATEDATE"});
             // The creator reference uses UserType, and its key follows in FCREATORID.
@@ -392,7 +392,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             CreatorId_IdProperty = POOrderType.RegisterSimpleProperty(
                 "CreatorId_Id", 
                 typeof(Int64), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FCREATORID"});
             // Date is the order's own date in FDATE, kept apart from CreateDate. Both are
@@ -400,7 +400,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             DateProperty = POOrderType.RegisterSimpleProperty(
                 "Date", 
                 typeof(Nullable<DateTime>), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FDATE"});
             // DocumentStatus is a String in FDOCUMENTSTATUS, registered the same way as the cancel
@@ -408,7 +408,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             DocumentStatusProperty = POOrderType.RegisterSimpleProperty(
                 "DocumentStatus", 
                 typeof(String), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FDOCUMENTSTATUS"});
             // The property name FFormId differs from its column alias FOBJECTTYPEID. The alias,
@@ -416,7 +416,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             FFormIdProperty = POOrderType.RegisterSimpleProperty(
                 "FFormId", 
                 typeof(String), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FOBJECTTYPEID"});
             // This is the first of four child collections on the header. Its property name is
@@ -437,14 +437,14 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             ModifierId_IdProperty = POOrderType.RegisterSimpleProperty(
                 "ModifierId_Id", 
                 typeof(Int64), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FMODIFIERID"});
             // ModifyDate maps to FMODIFYDATE and can be null, like CreateDate.
             ModifyDateProperty = POOrderType.RegisterSimpleProperty(
                 "ModifyDate", 
                 typeof(Nullable<DateTime>), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FMODIFYDATE"});
             // The clause rows use element type POOrderClauseType (t_PUR_POOrderClause) and follow
@@ -475,7 +475,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             ProviderAddressProperty = POOrderType.RegisterSimpleProperty(
                 "ProviderAddress", 
                 typeof(String), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FPROVIDERADDRESS"});
             // ProviderId uses SupplierType, just as SupplierId does. Their keys go to different
@@ -488,7 +488,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             ProviderId_IdProperty = POOrderType.RegisterSimpleProperty(
                 "ProviderId_Id", 
                 typeof(Int64), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FPROVIDERID"});
             // The purchasing department uses DepartmentType. Of the two type objects built on
@@ -502,7 +502,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             PurchaseDeptId_IdProperty = POOrderType.RegisterSimpleProperty(
                 "PurchaseDeptId_Id", 
                 typeof(Int64), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FPURCHASEDEPTID"});
             // The purchasing organisation is typed like CorrespondOrgId, with OrganizationType,
@@ -515,7 +515,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             PurchaseOrgId_IdProperty = POOrderType.RegisterSimpleProperty(
                 "PurchaseOrgId_Id", 
                 typeof(Int64), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FPURCHASEORGID"});
             // The purchaser group uses V_BD_OPERATORGROUPType rather than BD_OperatorGroupType.
@@ -529,7 +529,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             PurchaserGroupId_IdProperty = POOrderType.RegisterSimpleProperty(
                 "PurchaserGroupId_Id", 
                 typeof(Int64), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FPURCHASERGROUPID"});
             // The purchaser is typed with BD_BUYERType, built on NameNumberView over V_BD_BUYER,
@@ -542,7 +542,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             PurchaserId_IdProperty = POOrderType.RegisterSimpleProperty(
                 "PurchaserId_Id", 
                 typeof(Int64), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FPURCHASERID"});
             // SettleId is another SupplierType reference, keyed by FSETTLEID.
@@ -554,7 +554,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             SettleId_IdProperty = POOrderType.RegisterSimpleProperty(
                 "SettleId_Id", 
                 typeof(Int64), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FSETTLEID"});
             // SupplierId is the last of the five SupplierType references, keyed by FSUPPLIERID.
@@ -566,7 +566,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             SupplierId_IdProperty = POOrderType.RegisterSimpleProperty(
                 "SupplierId_Id", 
                 typeof(Int64), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FSUPPLIERID"});
             // VersionNo is a String in FVERSIONNO, so versions compare as text. For example, "10"
@@ -574,7 +574,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Purchase
             VersionNoProperty = POOrderType.RegisterSimpleProperty(
                 "VersionNo", 
                 typeof(String), 
-                (object)null, 
+                null, 
                 false, 
                 new SimplePropertyAttribute(){Alias="FVERSIONNO"});
         }
