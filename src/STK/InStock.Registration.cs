@@ -44,9 +44,9 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			// belong.
 			string name= "InStock";
 			DynamicObjectType parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			// Casting default gives the enum's zero value. Every type in this constructor is
+			// The default literal is the enum's zero value. Every type in this constructor is
 			// created with that same flag.
-			DataEntityTypeFlag flag = (DataEntityTypeFlag)default;
+			DataEntityTypeFlag flag = default;
 			InStockType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"t_STK_InStock"});
 
@@ -55,13 +55,13 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			// warehouse worker, organization, condition, flex entry and assistant data types.
 			name= "BD_BUYER";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberView.NameNumberViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_BUYERType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"V_BD_BUYER"});
 
 			name= "BD_CURRENCY";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_CURRENCYType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BD_CURRENCY"});
 
@@ -70,7 +70,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			// not by this object.
 			name= "BD_Department";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_DepartmentType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BD_DEPARTMENT"});
 
@@ -79,31 +79,31 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			// name/number view.
 			name= "BD_FLEXSITEMDETAILV";
 			parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_FLEXSITEMDETAILVType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BD_FLEXSITEMDETAILV"});
 
 			name= "BD_FLEXVALUESDETAIL";
 			parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_FLEXVALUESDETAILType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BAS_FLEXVALUESDETAIL"});
 
 			name= "BD_InvPty";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_InvPtyType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BD_INVPROPERTY"});
 
 			name= "BD_LOTMASTER";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_LOTMASTERType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BD_LOTMASTER"});
 
 			name= "BD_MATERIALCATEGORY";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_MATERIALCATEGORYType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BD_MATERIALCATEGORY"});
 
@@ -111,19 +111,19 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			// separate type object held in its own field.
 			name= "BD_PurDiscount";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_PurDiscountType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_PUR_DISCOUNTLIST"});
 
 			name= "BD_RATETYPE";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_RATETYPEType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BD_RATETYPE"});
 
 			name= "BD_SETTLETYPE";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_SETTLETYPEType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BD_SETTLETYPE"});
 
@@ -132,19 +132,19 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			// pick the field whose name it expects.
 			name= "BD_Stock";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_StockType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"t_BD_Stock"});
 
 			name= "BD_STOCK";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_STOCKType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"t_BD_Stock"});
 
 			name= "BD_StockStatus";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_StockStatusType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"t_BD_StockStatus"});
 
@@ -152,7 +152,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			// SupplierId reference uses SupplierType, not this one.
 			name= "BD_Supplier";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_SupplierType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"t_BD_Supplier"});
 
@@ -160,31 +160,31 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			// settle and supply references are all typed by SupplierLocationType.
 			name= "BD_SupplierLocation";
 			parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_SupplierLocationType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"t_BD_SupplierLocation"});
 
 			name= "BD_TAXMIX";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_TAXMIXType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BD_TAXMIX"});
 
 			name= "BD_TAXMIXENTRY";
 			parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_TAXMIXENTRYType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BD_TAXMIXENTRY"});
 
 			name= "BD_TaxRate";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_TaxRateType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BD_TAXRATE"});
 
 			name= "BD_TAXTYPE";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_TAXTYPEType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BD_TAXTYPE"});
 
@@ -192,20 +192,20 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			// field.
 			name= "BD_UNIT";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BD_UNITType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BD_UNIT"});
 
 			// This is the only type in the constructor whose parent is NameView.
 			name= "BFVersion";
 			parenttype = global::Kingdee.BOS.Core.Util.NameView.NameViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BFVersionType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"t_BF_DefVersion"});
 
 			name= "BOS_ASSISTANTDATA_SELECT";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberView.NameNumberViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			BOS_ASSISTANTDATA_SELECTType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BAS_ASSISTANTDATAENTRY"});
 
@@ -213,25 +213,25 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			// Condition.
 			name= "Condition";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberView.NameNumberViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			ConditionType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BD_PaymentCondition"});
 
 			name= "Department";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			DepartmentType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BD_DEPARTMENT"});
 
 			name= "ENG_BOM";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			ENG_BOMType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_ENG_BOM"});
 
 			name= "Expense";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			ExpenseType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BD_EXPENSE"});
 
@@ -241,7 +241,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			// would give this type that parent silently. The next block assigns parenttype again
 			// before using it.
 			name= "FDiscount_Detail";
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			FDiscount_DetailType = new DynamicObjectType(name, null, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_STK_INSTOCKDISCDETAIL"});
 
@@ -249,13 +249,13 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			// registered as a type here but is not attached to the header in this constructor.
 			name= "FInStockEntry_Link";
 			parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			FInStockEntry_LinkType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_STK_INSTOCKENTRY_LK"});
 
 			name= "FLEXVALUESENTRY";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberView.NameNumberViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			FLEXVALUESENTRYType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BAS_FLEXVALUESENTRY"});
 
@@ -264,7 +264,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			// that call.
 			name= "InStockEntry";
 			parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			InStockEntryType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_STK_INSTOCKENTRY"});
 
@@ -272,13 +272,13 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			// object, which must therefore be created before the registrations start.
 			name= "InStockFin";
 			parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			InStockFinType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"t_STK_InStockFin"});
 
 			name= "InStockPurCost";
 			parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			InStockPurCostType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_STK_INSTOCKPURCOST"});
 
@@ -286,43 +286,43 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			// name, v_itemclass_owner, not a base table.
 			name= "Item";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			ItemType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"v_itemclass_owner"});
 
 			name= "MATERIAL";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			MATERIALType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BD_MATERIAL"});
 
 			name= "MaterialAuxPty";
 			parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			MaterialAuxPtyType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"t_BD_MaterialAuxPty"});
 
 			name= "MaterialBase";
 			parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			MaterialBaseType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"t_BD_MaterialBase"});
 
 			name= "MaterialInvPty";
 			parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			MaterialInvPtyType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"t_BD_MaterialInvPty"});
 
 			name= "MaterialPurchase";
 			parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			MaterialPurchaseType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"t_bd_MaterialPurchase"});
 
 			name= "MaterialStock";
 			parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			MaterialStockType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"t_BD_MaterialStock"});
 
@@ -330,7 +330,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			// organization properties each point at this same object.
 			name= "Organization";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberView.NameNumberViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			OrganizationType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_ORG_Organizations"});
 
@@ -338,50 +338,50 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			// is its own type object.
 			name= "PriceList";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			PriceListType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"t_PUR_PriceList"});
 
 			name= "PUR_DisCountList";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			PUR_DisCountListType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_PUR_DISCOUNTLIST"});
 
 			name= "PUR_PriceCategory";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			PUR_PriceCategoryType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"t_PUR_PriceList"});
 
 			name= "STK_INSTOCKENTRY_TAX";
 			parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			STK_INSTOCKENTRY_TAXType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_STK_INSTOCKENTRY_TAX"});
 
 			// The header's SupplierId complex property is typed by this object.
 			name= "Supplier";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			SupplierType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"t_BD_Supplier"});
 
 			name= "SupplierBase";
 			parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			SupplierBaseType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"t_BD_SupplierBase"});
 
 			name= "SupplierBusiness";
 			parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			SupplierBusinessType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"t_BD_SupplierBusiness"});
 
 			name= "SupplierFinance";
 			parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			SupplierFinanceType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"t_BD_SupplierFinance"});
 
@@ -389,19 +389,19 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			// columns (FCHARGEID, FSETTLEID, FSUPPLYID) tell them apart.
 			name= "SupplierLocation";
 			parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			SupplierLocationType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"t_BD_SupplierLocation"});
 
 			name= "UNIT";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberMasterIdView.NameNumberMasterIdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			UNITType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BD_UNIT"});
 
 			name= "UNITCONVERTRATE";
 			parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			UNITCONVERTRATEType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_BD_UNITCONVERTRATE"});
 
@@ -409,7 +409,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			// modifier.
 			name= "User";
 			parenttype = global::Kingdee.BOS.Core.Util.IdView.IdViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			UserType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"T_SEC_user"});
 
@@ -417,14 +417,14 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.STK
 			// StockerGroupId are both typed by it.
 			name= "V_BD_OPERATORGROUP";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberView.NameNumberViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			V_BD_OPERATORGROUPType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"V_BD_OPERATORGROUP"});
 
 			// The header's StockerId reference is typed by this view.
 			name= "V_BD_WAREHOUSEWORKERS";
 			parenttype = global::Kingdee.BOS.Core.Util.NameNumberView.NameNumberViewType;
-			flag = (DataEntityTypeFlag)default;
+			flag = default;
 			V_BD_WAREHOUSEWORKERSType = new DynamicObjectType(name, parenttype, null, flag, new DataEntityTypeAttribute{
 									 Alias = @"V_BD_WAREHOUSEWORKERS"});
 
