@@ -384,7 +384,7 @@ namespace Kingdee.K3.SCM.Common.BusinessEntity.Sales
 			}
 		}
 
-#if REPEATED_MEMBERS // class built whole from SaleOrder.AboutTheBusinessEntity.cs
+#if REPEATED_MEMBERS // class built whole from SaleOrder.MaterialStock-MaterialInvPty.cs
 		public partial class MaterialBase : Kingdee.BOS.Core.Util.IdView
 		{
 			/// <summary>
